@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Valmetro.VelriVan
+{
+	public class DocumentNameNotificationGetNotificationsXml : VelriVanBase<DocumentNameNotificationGetNotificationsXml>
+	{
+		static System.Func<RequestBase, DocumentNameNotificationGetNotificationsXml> _creator = (x)=>new DocumentNameNotificationGetNotificationsXml(x);
+		
+		internal DocumentNameNotificationGetNotificationsXml(RequestBase requestBase):base(_creator)
+		{
+			this.requestBase = requestBase;
+		}
+
+		//! Created notification url list
+		public Valmetro.XmlSchema.URIListType CallXml()
+		{
+			return requestBase.CallXml<Valmetro.XmlSchema.URIListType>(null, false);
+		}
+		//! Created notification url list as plain text
+		public string CallText()
+		{
+			return requestBase.CallText(null, false);
+		}
+	}
+}

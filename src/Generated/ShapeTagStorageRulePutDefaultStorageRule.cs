@@ -1,0 +1,24 @@
+using System;
+using Valmetro.XmlSchema;
+
+namespace Valmetro.VelriVan
+{
+    public class ShapeTagStorageRulePutDefaultStorageRule : VelriVanBase<ShapeTagStorageRulePutDefaultStorageRule>
+    {
+        internal ShapeTagStorageRulePutDefaultStorageRule(RequestBase requestBase)
+            :
+            base((x) => new ShapeTagStorageRulePutDefaultStorageRule(x))
+        {
+            this.requestBase = requestBase;
+        }
+        public void CallVoid(Valmetro.XmlSchema.StorageRuleType input)
+        {
+            requestBase.CallVoid(input, true);
+        }
+        public void CallVoidObj(object input)
+        {
+            requestBase.CallVoid(ObjectConverter.Convert<Valmetro.XmlSchema.StorageRuleType>(input), true);
+        }
+    }
+
+}

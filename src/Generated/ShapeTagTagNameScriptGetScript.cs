@@ -1,0 +1,19 @@
+using Valmetro.XmlSchema;
+
+namespace Valmetro.VelriVan
+{
+    public class ShapeTagTagNameScriptGetScript : VelriVanBase<ShapeTagTagNameScriptGetScript>
+    {
+        internal ShapeTagTagNameScriptGetScript(RequestBase requestBase)
+            :
+            base((x) => new ShapeTagTagNameScriptGetScript(x))
+        {
+            this.requestBase = requestBase;
+        }
+        public void CallVoid()
+        {
+            requestBase.CallVoid(null, false);
+        }
+    }
+
+}

@@ -1,0 +1,27 @@
+using Valmetro;
+using Valmetro.XmlSchema;
+using System;
+using System.Xml.Serialization;
+using System.Linq;
+namespace Valmetro.VelriVan{
+/// <summary>
+///  Deletes an external identifier from a notification with the given ID
+/// </summary>
+public class QuotaNotificationNotificationIdExternalIdExternalIdRemoveExternalIdentifier : VelriVanBase<QuotaNotificationNotificationIdExternalIdExternalIdRemoveExternalIdentifier>
+{
+
+
+private static System.Func<RequestBase, QuotaNotificationNotificationIdExternalIdExternalIdRemoveExternalIdentifier> factory = (x) => new QuotaNotificationNotificationIdExternalIdExternalIdRemoveExternalIdentifier(x);
+
+
+internal QuotaNotificationNotificationIdExternalIdExternalIdRemoveExternalIdentifier(RequestBase requestBase) : base(factory) {
+this.requestBase = requestBase;
+}
+/// <summary>
+///  Execute the request, 
+/// </summary>
+public void CallVoid() {
+requestBase.CallVoid(null, false);
+}
+}
+}

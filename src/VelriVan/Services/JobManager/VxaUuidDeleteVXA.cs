@@ -1,0 +1,23 @@
+using System.Xml.Serialization;
+
+using Valmetro.XmlSchema;
+
+namespace Valmetro.VelriVan
+{
+    public class VxaUuidDeleteVXA : VelriVanBase<VxaUuidDeleteVXA>
+    {
+	    internal VxaUuidDeleteVXA (RequestBase requestBase) : base(x => new VxaUuidDeleteVXA(x))
+		{
+			this.requestBase = requestBase;
+		}
+
+        /**
+        *
+        * Operation succeed
+        */
+        public void CallVoid()
+		{
+            requestBase.CallVoid(null, expectResult: false);
+		}
+    }
+}

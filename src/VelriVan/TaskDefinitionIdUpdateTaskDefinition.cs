@@ -1,0 +1,27 @@
+using System;
+using System.Text;
+using System.Xml.Serialization;
+using Valmetro.XmlSchema;
+
+namespace Valmetro.VelriVan
+{
+    public class TaskDefinitionIdUpdateTaskDefinition : VelriVanBase<TaskDefinitionIdUpdateTaskDefinition>
+    {
+        internal TaskDefinitionIdUpdateTaskDefinition(RequestBase requestBase)
+            : base((x) => new TaskDefinitionIdUpdateTaskDefinition(x))
+        {
+            this.requestBase = requestBase;
+        }
+
+        
+        public Valmetro.XmlSchema.TaskDefinitionType CallXml(Valmetro.XmlSchema.TaskDefinitionType input)
+        {
+            return requestBase.CallXml<Valmetro.XmlSchema.TaskDefinitionType>(input, true);
+        }
+        
+        public Valmetro.XmlSchema.TaskDefinitionType CallXmlObj(object input)
+        {
+            return requestBase.CallXml<Valmetro.XmlSchema.TaskDefinitionType>(ObjectConverter.Convert<Valmetro.XmlSchema.TaskDefinitionType>(input), true);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Web;
+using System.Collections.Generic;
+using Map = System.Collections.Generic.Dictionary<string, string>;
+
+//<summary>
+//The \"archive\" command gives hints to the Valmetro system that it may be a good time
+//to send files from this storage to a more suitable storage (such as tape).
+//</summary>
+namespace Valmetro.VelriVan
+{
+    public class StorageFileByURIArchive : VelriVanBase<StorageFileByURIArchive>
+    {
+        static Func<RequestBase, StorageFileByURIArchive> x_ = x => new StorageFileByURIArchive(x);
+
+        internal StorageFileByURIArchive(RequestBase requestBase) : base(x_) { this.requestBase = requestBase; }
+
+        /// <summary>
+        /// Ask Valmetro to archive a file
+        /// </summary>
+        public StorageFileByURIArchiveArchive Archive { get { return new StorageFileByURIArchiveArchive(new RequestMethod(requestBase, "PUT")); } }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Valmetro.VelriVan {
+	using System;
+// USAGE: answer .CallVoid(Valmetro.XmlSchema.SimpleMetadataType)
+// USAGE: answer .CallVoidObj(object)
+// RETURN: void
+
+	public class MetadataFieldFieldGroupGroupNameMetadataPrefixSetMetadata : VelriVanBase<MetadataFieldFieldGroupGroupNameMetadataPrefixSetMetadata> {
+		private static Func<RequestBase, MetadataFieldFieldGroupGroupNameMetadataPrefixSetMetadata> factory =
+			x => new MetadataFieldFieldGroupGroupNameMetadataPrefixSetMetadata(x);
+
+		internal MetadataFieldFieldGroupGroupNameMetadataPrefixSetMetadata(RequestBase requestBase) : base(factory) { this.requestBase = requestBase; }
+
+		public void CallVoid(Valmetro.XmlSchema.SimpleMetadataType input) {
+			requestBase.CallVoid(input, true);
+		}
+
+		public void CallVoidObj(object input) {
+			requestBase.CallVoid(ObjectConverter.Convert<Valmetro.XmlSchema.SimpleMetadataType>(input), true);
+		}
+	}
+}
