@@ -406,27 +406,27 @@ namespace Valmetro.VelriVan
 		/// <summary>
 		/// Get metadata as text
 		/// </summary>
-		public StorageIdMetadataKeypathGetMetadataAsText GetMetadataAsText{		
+		public StorageIdMetadataKeyGetMetadata GetMetadataAsText{		
 			get{
-				return new StorageIdMetadataKeypathGetMetadataAsText (new RequestMethod (requestBase, "GET"));
+				return new StorageIdMetadataKeyGetMetadata (new RequestMethod (requestBase, "GET"));
 			}
 		}
 
 		/// <summary>
 		/// Set metadata
 		/// </summary>
-		public StorageIdMetadataKeypathSetMetadata SetMetadata{		
+		public StorageIdMetadataKeySetMetadata SetMetadata{		
 			get{
-				return new StorageIdMetadataKeypathSetMetadata (new RequestMethod (requestBase, "PUT"));
+				return new StorageIdMetadataKeySetMetadata (new RequestMethod (requestBase, "PUT"));
 			}
 		}
 
 		/// <summary>
 		/// Clear metadata
 		/// </summary>
-		public StorageIdMetadataKeypathClearMetadata ClearMetadata {		
+		public StorageIdMetadataKeyRemoveMetadata ClearMetadata {		
 			get{
-				return new StorageIdMetadataKeypathClearMetadata (new RequestMethod (requestBase, "DELETE"));
+				return new StorageIdMetadataKeyRemoveMetadata (new RequestMethod (requestBase, "DELETE"));
 			}
 		}
 		
@@ -632,27 +632,27 @@ namespace Valmetro.VelriVan
 		/// <summary>
 		/// Get metadata as text
 		/// </summary>
-		public StorageIdMethodMethodIdMetadataKeypathGetMetadataAsText GetMetadataAsText{		
+		public StorageIdMethodMethodIdMetadataKeyGetMetadata GetMetadataAsText{		
 			get{
-				return new StorageIdMethodMethodIdMetadataKeypathGetMetadataAsText (new RequestMethod (requestBase, "GET"));
+				return new StorageIdMethodMethodIdMetadataKeyGetMetadata (new RequestMethod (requestBase, "GET"));
 			}
 		}
 
 		/// <summary>
 		/// Set metadata
 		/// </summary>
-		public StorageIdMethodMethodIdMetadataKeypathSetMetadata SetMetadata{		
+		public StorageIdMethodMethodIdMetadataKeySetMetadata SetMetadata{		
 			get{
-				return new StorageIdMethodMethodIdMetadataKeypathSetMetadata (new RequestMethod (requestBase, "PUT"));
+				return new StorageIdMethodMethodIdMetadataKeySetMetadata (new RequestMethod (requestBase, "PUT"));
 			}
 		}
 
 		/// <summary>
 		/// Clear metadata
 		/// </summary>
-		public StorageIdMethodMethodIdMetadataKeypathClearMetadata ClearMetadata {		
+		public StorageIdMethodMethodIdMetadataKeyRemoveMetadata ClearMetadata {		
 			get{
-				return new StorageIdMethodMethodIdMetadataKeypathClearMetadata (new RequestMethod (requestBase, "DELETE"));
+				return new StorageIdMethodMethodIdMetadataKeyRemoveMetadata (new RequestMethod (requestBase, "DELETE"));
 			}
 		}
 		

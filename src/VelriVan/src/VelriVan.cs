@@ -173,7 +173,7 @@ namespace Valmetro.VelriVan
 				specified.SetValue(output, true);
 		}
 
-		public static T Convert<T>(Object o)
+		public static T Convert<T>(this Object o)
 		{
 			return (T)Convert(typeof(T), o);
 		}

@@ -18,7 +18,7 @@ namespace Valmetro.VelriVan
         */
         public void CallVoid(URIListType input)
 		{
-            requestBase.CallVoid(input, expectResult: true);
+            requestBase.CallVoid(input, hasPost: true);
 		}
     public void CallVoidObj(object input)
     {

@@ -74,7 +74,7 @@ namespace Valmetro.VelriVan
         */
         public JobType CallXml()
 		{
-            return requestBase.CallXml<JobType>(null, expectResult: false);
+            return requestBase.CallXml<JobType>(null, hasPost: false);
 		}
     }
 }

@@ -24,7 +24,7 @@ namespace Valmetro.VelriVan
         */
         public ValmetroServiceListType CallXml()
 		{
-            return requestBase.CallXml<ValmetroServiceListType>(null, expectResult: false);
+            return requestBase.CallXml<ValmetroServiceListType>(null, hasPost: false);
 		}
     }
 }

@@ -46,7 +46,7 @@ namespace Valmetro.VelriVan
         */
         public string CallText()
 		{
-            return requestBase.CallText(null, expectResult: false);
+            return requestBase.CallText(null, hasPost: false);
 		}
     }
 }

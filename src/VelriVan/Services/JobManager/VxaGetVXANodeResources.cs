@@ -17,7 +17,7 @@ namespace Valmetro.VelriVan
         */
         public VXAListType CallXml()
 		{
-            return requestBase.CallXml<VXAListType>(null, expectResult: false);
+            return requestBase.CallXml<VXAListType>(null, hasPost: false);
 		}
     }
 }

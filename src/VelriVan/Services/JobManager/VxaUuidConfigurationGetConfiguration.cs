@@ -17,7 +17,7 @@ namespace Valmetro.VelriVan
         */
         public void CallVoid()
 		{
-            requestBase.CallVoid(null, expectResult: false);
+            requestBase.CallVoid(null, hasPost: false);
 		}
     }
 }

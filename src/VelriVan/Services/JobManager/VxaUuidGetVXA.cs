@@ -17,7 +17,7 @@ namespace Valmetro.VelriVan
         */
         public VXAType CallXml()
 		{
-            return requestBase.CallXml<VXAType>(null, expectResult: false);
+            return requestBase.CallXml<VXAType>(null, hasPost: false);
 		}
     }
 }

@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
+using System.Xml.Linq;
+using Valmetro.VelriVan;
+using Valmetro.XmlSchema;
+using Xunit;
+
+namespace Valmetro.VelriVan.Tests
+{
+	// A loopback server that records one request and answers it with a given status and body.
+	internal sealed class RecordingServer : IDisposable
+	{
+		private readonly HttpListener listener = new HttpListener();
+		private readonly Task task;
+
+		public string Method, RawUrl, Authorization, Custom, Accept, ContentType, Body;
+
+		public string Url { get; private set; }
+
+		public RecordingServer(int status, string contentType, string answer)
+		{
+			var port = FreePort();
+			Url = "http://127.0.0.1:" + port + "/API";
+			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+			listener.Start();
+			task = Task.Run(() =>
+			{
+				var context = listener.GetContext();
+				var request = context.Request;
+				Method = request.HttpMethod;
+				RawUrl = request.RawUrl;
+				Authorization = request.Headers["Authorization"];
+				Custom = request.Headers["X-Custom"];
+				Accept = request.Headers["Accept"];
+				ContentType = request.ContentType;
+				Body = new StreamReader(request.InputStream, Encoding.UTF8).ReadToEnd();
+				var bytes = Encoding.UTF8.GetBytes(answer);
+				context.Response.StatusCode = status;
+				context.Response.ContentType = contentType;
+				context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+				context.Response.Close();
+			});
+		}
+
+		public static int FreePort()
+		{
+			var socket = new TcpListener(IPAddress.Loopback, 0);
+			socket.Start();
+			var port = ((IPEndPoint)socket.LocalEndpoint).Port;
+			socket.Stop();
+			return port;
+		}
+
+		public void Dispose()
+		{
+			task.Wait(TimeSpan.FromSeconds(5));
+			listener.Close();
+		}
+	}
+
+	public class RequestBaseTests
+	{
+		private const string Ns = "http://xml.valmetro.com/schema/valmetro";
+
+		[Fact]
+		public void RequestCarriesMethodPathQueryMatrixHeadersAndXmlBody()
+		{
+			string answer = "<ItemListDocument xmlns=\"" + Ns + "\"><hits>0</hits></ItemListDocument>";
+			using (var server = new RecordingServer(200, "application/xml", answer))
+			{
+				var search = new ItemSearchType();
+				var result = new ValmetroResource(server.Url).Authenticate("admin", "secret")
+					.Item.Search.First(3).Number(10).P("a b&c").ContentMetadata.ContentShape
+					.Header("X-Custom", "yes").CallXml(search);
+				server.Dispose();
+
+				Assert.NotNull(result);
+				Assert.Equal("PUT", server.Method);
+				Assert.Equal("/API/item;first=3;number=10?p=a%20b%26c&content=metadata&content=shape", server.RawUrl);
+				Assert.Equal("basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes("admin:secret")), server.Authorization);
+				Assert.Equal("yes", server.Custom);
+				Assert.Equal("application/xml", server.Accept);
+				Assert.StartsWith("application/xml", server.ContentType);
+				Assert.Equal(XName.Get("ItemSearchDocument", Ns), XDocument.Parse(server.Body).Root.Name);
+			}
+		}
+
+		[Fact]
+		public void ExceptionDocumentThrowsTheTypedException()
+		{
+			string answer = "<ExceptionDocument xmlns=\"" + Ns + "\"><notFound><type>Item</type><id>VX-9</id></notFound></ExceptionDocument>";
+			using (var server = new RecordingServer(404, "application/xml", answer))
+			{
+				var e = Assert.Throws<NotFoundException>(() => new ValmetroResource(server.Url).Item.Id("VX-9").GetItem.CallXml());
+				Assert.Equal("Item", e.Type);
+				Assert.Equal("VX-9", e.Id);
+			}
+		}
+
+		[Fact]
+		public void PlainErrorThrowsWithStatusAndBody()
+		{
+			using (var server = new RecordingServer(500, "text/plain", "disk on fire"))
+			{
+				var e = Assert.Throws<HttpRequestException>(() => new ValmetroResource(server.Url).Version.GetVersion.CallText());
+				Assert.Equal(HttpStatusCode.InternalServerError, e.StatusCode);
+				Assert.Contains("disk on fire", e.Message);
+				Assert.Equal("text/plain", server.Accept);
+			}
+		}
+	}
+}
