@@ -10,5 +10,27 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("ItemDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class ItemType {
+        
+        private string idField;
+        
+        private MetadataType metadataField;
+        
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public MetadataType metadata {
+            get {
+                return this.metadataField;
+            }
+            set {
+                this.metadataField = value;
+            }
+        }
     }
 }

@@ -1,0 +1,27 @@
+using Valmetro.XmlSchema;
+using Xunit;
+
+namespace Valmetro.VelriVan.Tests
+{
+	public class ConnectTests
+	{
+		[Fact]
+		public void AuthenticatesReadsTheVersionAndConnectsWithAToken()
+		{
+			using (var standIn = new StandIn())
+			{
+				var api = new ValmetroResource(standIn.Url).Authenticate("admin", "admin");
+				VersionType version = api.Version.GetXml.CallXml();
+				Assert.False(string.IsNullOrEmpty(version.version));
+				Assert.Contains(version.version, api.Version.GetVersion.CallText());
+
+				string token = api.User.name("admin").Token.GetToken.CallText();
+				var byToken = new ValmetroResource(standIn.Url).AuthenticateToken(token);
+				Assert.Equal(version.version, byToken.Version.GetXml.CallXml().version);
+
+				Assert.Throws<NotAuthorizedException>(() => new ValmetroResource(standIn.Url).Authenticate("admin", "wrong").Version.GetXml.CallXml());
+				Assert.Throws<NotAuthorizedException>(() => new ValmetroResource(standIn.Url).AuthenticateToken("forged").Version.GetXml.CallXml());
+			}
+		}
+	}
+}
