@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("FileListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class FileListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private FileType[] fileField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("file")]
+        public FileType[] file {
+            get {
+                return this.fileField;
+            }
+            set {
+                this.fileField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("StorageListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class StorageListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private StorageType[] storageField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("storage")]
+        public StorageType[] storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+            }
+        }
     }
 }

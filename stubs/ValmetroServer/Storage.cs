@@ -1,0 +1,30 @@
+// A stand-in for the Valmetro server: the rules of storage.
+using System.Linq;
+using System.Xml.Linq;
+
+namespace Valmetro.StandIn
+{
+	public partial class ValmetroServer
+	{
+		private void AddStorageRules()
+		{
+			// One metadata field of a storage, as text.
+			Route("GET", "storage/(?<id>[^/]+)/metadata/(?<key>[^/]+)", (call, match) =>
+			{
+				var metadata = Stored("storage/" + match.Groups["id"].Value + "/metadata");
+				var field = metadata == null ? null : metadata.Elements(Ns + "field").FirstOrDefault(f => (string)f.Element(Ns + "key") == match.Groups["key"].Value);
+				return field == null ? NotFound(call.Path) : Text((string)field.Element(Ns + "value"));
+			});
+			// A raw upload: a new file at the given path, its bytes kept below it as its data.
+			Route("POST", "storage/(?<id>[^/]+)/file/data", (call, match) =>
+			{
+				string id = NewId();
+				string path = "storage/" + match.Groups["id"].Value + "/file/" + id;
+				var file = Element("FileDocument", Element("id", id), Element("path", call.Param("path") ?? id));
+				Put(path, file);
+				Put(path + "/data", call.Body);
+				return Xml(file);
+			});
+		}
+	}
+}

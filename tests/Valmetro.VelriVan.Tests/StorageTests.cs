@@ -1,0 +1,46 @@
+using System.Linq;
+using System.Text;
+using Valmetro.XmlSchema;
+using Xunit;
+
+namespace Valmetro.VelriVan.Tests
+{
+	public class StorageTests
+	{
+		[Fact]
+		public void CreatesStoragesWithMetadataAndFilesAndUploadsRawData()
+		{
+			using (var standIn = new StandIn())
+			{
+				var api = standIn.Api;
+				StorageType first = api.Storage.PostStorage.CallXml(new StorageType { type = "LOCAL" });
+				StorageType second = api.Storage.PostStorage.CallXml(new StorageType { type = "ARCHIVE" });
+				Assert.NotEqual(first.id, second.id);
+
+				StorageListType list = api.Storage.GetStorages.CallXml();
+				Assert.Equal(2, list.hits);
+				Assert.Equal(new[] { "ARCHIVE", "LOCAL" }, list.storage.Select(s => s.type).OrderBy(t => t));
+				Assert.Equal("ARCHIVE", api.Storage.Id(second.id).GetXml.CallXml().type);
+				var e = Assert.Throws<NotFoundException>(() => api.Storage.Id("VX-999").GetXml.CallXml());
+				Assert.Equal("VX-999", e.Id);
+
+				var storage = api.Storage.Id(first.id);
+				storage.Metadata.SetMetadata.CallVoid(new SimpleMetadataType { field = new[] { new KeyValuePairType { key = "site", value = "north" }, new KeyValuePairType { key = "tier", value = "fast" } } });
+				Assert.Equal(new[] { "site", "tier" }, storage.Metadata.GetAllMetadata.CallXml().field.Select(f => f.key));
+				Assert.Equal("fast", storage.Metadata.Keypath("tier").GetMetadataAsText.CallText());
+
+				FileType a = storage.File.CreateFile.CallXml(new FileType { path = "one.mxf" });
+				FileType b = storage.File.CreateFile.CallXml(new FileType { path = "two.mxf" });
+				FileListType files = storage.File.GetXml.CallXml();
+				Assert.Equal(2, files.hits);
+				Assert.Equal(new[] { a.id, b.id }.OrderBy(i => i), files.file.Select(f => f.id).OrderBy(i => i));
+				Assert.Equal(new[] { "one.mxf", "two.mxf" }, files.file.Select(f => f.path).OrderBy(p => p));
+
+				var bytes = Encoding.UTF8.GetBytes("raw bytes");
+				FileType uploaded = storage.File.Data.UploadRawFile.Path("a.txt").CallXml(bytes);
+				Assert.Equal("a.txt", uploaded.path);
+				Assert.Equal(bytes, storage.File.Id(uploaded.id).Data.GetFileData.CallBinary());
+			}
+		}
+	}
+}
