@@ -10,5 +10,16 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("GroupDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class GroupType {
+        
+        private string groupNameField;
+        
+        public string groupName {
+            get {
+                return this.groupNameField;
+            }
+            set {
+                this.groupNameField = value;
+            }
+        }
     }
 }

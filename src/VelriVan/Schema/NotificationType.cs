@@ -10,5 +10,28 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("NotificationDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class NotificationType {
+        
+        private string idField;
+        
+        private KeyValuePairType[] dataField;
+        
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("data")]
+        public KeyValuePairType[] data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
     }
 }

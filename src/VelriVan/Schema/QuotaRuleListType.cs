@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("QuotaRuleListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class QuotaRuleListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private QuotaRuleType[] quotaRuleField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("quotaRule")]
+        public QuotaRuleType[] quotaRule {
+            get {
+                return this.quotaRuleField;
+            }
+            set {
+                this.quotaRuleField = value;
+            }
+        }
     }
 }

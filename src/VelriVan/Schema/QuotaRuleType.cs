@@ -10,5 +10,27 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("QuotaRuleDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class QuotaRuleType {
+        
+        private string idField;
+        
+        private string userField;
+        
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string user {
+            get {
+                return this.userField;
+            }
+            set {
+                this.userField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("UserListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class UserListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private UserType[] userField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("user")]
+        public UserType[] user {
+            get {
+                return this.userField;
+            }
+            set {
+                this.userField = value;
+            }
+        }
     }
 }

@@ -1,0 +1,40 @@
+// A stand-in for the Valmetro server: the rules of notifications and external ids.
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace Valmetro.StandIn
+{
+	public partial class ValmetroServer
+	{
+		private void AddNotificationsRules()
+		{
+			// A new notification is stored under its resource's notification/ and answered by its id as a URIListDocument.
+			Route("POST", "(?:.+/)?notification", (call, match) =>
+			{
+				var notification = call.Document();
+				string id = Key(notification);
+				Put(call.Path + "/" + id, notification);
+				return Xml(Uris(new[] { id }));
+			});
+			Route("GET", "(?:.+/)?notification", (call, match) => Xml(Uris(Children(call.Path).Select(c => c.Key))));
+			// The external ids PUT below an item's external-id/.
+			Route("GET", "item/(?<id>[^/]+)/external-id", (call, match) =>
+			{
+				string item = "item/" + match.Groups["id"].Value;
+				if (Stored(item) == null)
+				{
+					return NotFound(item);
+				}
+				var ids = store.Keys.Where(k => k.StartsWith(call.Path + "/")).Select(k => k.Substring(call.Path.Length + 1)).ToList();
+				return Xml(Element("ExternalIdentifierListDocument", Element("hits", ids.Count), ids.Select(i => Element("externalId", i))));
+			});
+		}
+
+		private static XElement Uris(IEnumerable<string> uris)
+		{
+			var all = uris.ToList();
+			return Element("URIListDocument", Element("hits", all.Count), all.Select(u => Element("uri", u)));
+		}
+	}
+}

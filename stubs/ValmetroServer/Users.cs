@@ -1,0 +1,43 @@
+// A stand-in for the Valmetro server: the rules of users and groups.
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+
+namespace Valmetro.StandIn
+{
+	public partial class ValmetroServer
+	{
+		private void AddUsersRules()
+		{
+			// The members of a group: the users PUT below group/{name}/user/.
+			Route("GET", "group/(?<group>[^/]+)/users", (call, match) =>
+			{
+				string group = "group/" + match.Groups["group"].Value;
+				if (Stored(group) == null)
+				{
+					return NotFound(group);
+				}
+				return Xml(ListOf("User", store.Keys.Where(k => k.StartsWith(group + "/user/"))
+					.Select(k => Stored("user/" + k.Substring(group.Length + 6))).Where(u => u != null)));
+			});
+			// The groups of a user: the groups that hold group/{name}/user/{user}.
+			Route("GET", "user/(?<user>[^/]+)/groups", (call, match) =>
+			{
+				string user = "user/" + match.Groups["user"].Value;
+				if (Stored(user) == null)
+				{
+					return NotFound(user);
+				}
+				return Xml(ListOf("Group", store.Keys.Where(k => k.StartsWith("group/") && k.EndsWith("/" + user) && k.Split('/').Length == 4)
+					.Select(k => Stored(k.Substring(0, k.Length - user.Length - 1))).Where(g => g != null)));
+			});
+		}
+
+		// A list document of a given type, also when it has no entries.
+		private static XElement ListOf(string type, IEnumerable<XElement> documents)
+		{
+			var all = documents.ToList();
+			return all.Count > 0 ? List(all) : Element(type + "ListDocument", Element("hits", 0));
+		}
+	}
+}

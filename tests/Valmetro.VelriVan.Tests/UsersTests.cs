@@ -1,0 +1,39 @@
+using System.Linq;
+using Valmetro.XmlSchema;
+using Xunit;
+
+namespace Valmetro.VelriVan.Tests
+{
+	public class UsersTests
+	{
+		[Fact]
+		public void AddsUsersAndGroupsAndTheirMembers()
+		{
+			using (var standIn = new StandIn())
+			{
+				var api = standIn.Api;
+				api.User.AddUser.CallVoid(new UserType { userName = "alice", realName = "Alice A" });
+				api.User.AddUser.CallVoid(new UserType { userName = "bob", realName = "Bob B" });
+
+				UserListType users = api.User.GetUsers.CallXml();
+				Assert.Equal(2, users.hits);
+				Assert.Equal(new[] { "alice", "bob" }, users.user.Select(u => u.userName).OrderBy(u => u));
+				Assert.Equal("Bob B", api.User.name("bob").GetUser.CallXml().realName);
+
+				var editors = api.Group.Name("editors");
+				editors.CreateGroupXml.CallVoid(new GroupType { groupName = "editors" });
+				editors.UserUsername("alice").AddUserToGroup.CallVoid();
+				editors.UserUsername("bob").AddUserToGroup.CallVoid();
+				UserListType members = editors.Users.GetUsers.CallXml();
+				Assert.Equal(2, members.hits);
+				Assert.Equal(new[] { "Alice A", "Bob B" }, members.user.Select(u => u.realName).OrderBy(u => u));
+
+				GroupListType groups = api.User.name("alice").Groups.GetGroups.CallXml();
+				Assert.Equal("editors", groups.group.Single().groupName);
+
+				var e = Assert.Throws<NotFoundException>(() => api.User.name("carol").GetUser.CallXml());
+				Assert.Equal("carol", e.Id);
+			}
+		}
+	}
+}
