@@ -42,6 +42,8 @@ namespace Valmetro.StandIn
 			AddItemRules();
 			AddStorageRules();
 			AddImportRules();
+			AddUsersRules();
+			AddNotificationsRules();
 		}
 
 		internal string Admin { get; private set; }
