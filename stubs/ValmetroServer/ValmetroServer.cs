@@ -40,6 +40,9 @@ namespace Valmetro.StandIn
 			Admin = user;
 			AddSystemRules();
 			AddItemRules();
+			AddJobRules();
+			AddTranscodingRules();
+			AddExportRules();
 		}
 
 		internal string Admin { get; private set; }

@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("ExportLocationListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class ExportLocationListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private ExportLocationType[] exportLocationField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("exportLocation")]
+        public ExportLocationType[] exportLocation {
+            get {
+                return this.exportLocationField;
+            }
+            set {
+                this.exportLocationField = value;
+            }
+        }
     }
 }

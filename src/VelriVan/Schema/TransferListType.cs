@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("TransferListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class TransferListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private TransferType[] transferField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("transfer")]
+        public TransferType[] transfer {
+            get {
+                return this.transferField;
+            }
+            set {
+                this.transferField = value;
+            }
+        }
     }
 }

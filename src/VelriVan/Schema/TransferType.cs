@@ -10,5 +10,16 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("TransferDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class TransferType {
+        
+        private string idField;
+        
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
     }
 }

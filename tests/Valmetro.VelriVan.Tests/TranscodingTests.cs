@@ -1,0 +1,36 @@
+using System.Linq;
+using Valmetro.XmlSchema;
+using Xunit;
+
+namespace Valmetro.VelriVan.Tests
+{
+	public class TranscodingTests
+	{
+		[Fact]
+		public void CreatesShapeTagsAndTranscodesAndThumbnailsItems()
+		{
+			using (var standIn = new StandIn())
+			{
+				var api = standIn.Api;
+				api.ShapeTag.TagName("web").CreateShapeTag.CallVoid(new TranscodePresetType { name = "web", format = "mp4" });
+				api.ShapeTag.TagName("proxy").CreateShapeTag.CallVoid(new TranscodePresetType { name = "proxy", format = "webm" });
+				Assert.Equal("webm", api.ShapeTag.TagName("proxy").GetShapeTag.CallXml().format);
+				Assert.Equal(new[] { "proxy", "web" }, api.ShapeTag.GetShapeTags.CallXml().uri);
+
+				ItemType first = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("First"));
+				ItemType second = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Second"));
+				JobType transcode = api.Item.Id(first.id).Transcode.StartTranscode.Tag("web").CallXml();
+				Assert.Equal("TRANSCODE", transcode.type);
+				Assert.Equal("web", transcode.data.Single(d => d.key == "tag").value);
+				JobType thumbnail = api.Item.Id(second.id).Thumbnail.CreateThumbnailJob.ThumbnailWidth(160).CallXml();
+				Assert.Equal("THUMBNAIL", thumbnail.type);
+				Assert.Equal("160", thumbnail.data.Single(d => d.key == "thumbnailWidth").value);
+
+				Assert.Single(api.Item.Id(first.id).Shape.GetShapes.CallXml().uri);
+				Assert.Equal("0", api.Item.Id(second.id).Shape.GetShapes.CallXml().hits);
+				var e = Assert.Throws<NotFoundException>(() => api.Item.Id(second.id).Transcode.StartTranscode.Tag("tape").CallXml());
+				Assert.Equal("tape", e.Id);
+			}
+		}
+	}
+}
