@@ -44,6 +44,9 @@ namespace Valmetro.StandIn
 			AddImportRules();
 			AddUsersRules();
 			AddNotificationsRules();
+			AddJobRules();
+			AddTranscodingRules();
+			AddExportRules();
 		}
 
 		internal string Admin { get; private set; }
