@@ -10,5 +10,17 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("AutocompleteResponseDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class AutocompleteResponseType {
+        
+        private string[] suggestionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("suggestion")]
+        public string[] suggestion {
+            get {
+                return this.suggestionField;
+            }
+            set {
+                this.suggestionField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("MetadataFieldListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class MetadataFieldListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private MetadataFieldType[] metadataFieldField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("metadataField")]
+        public MetadataFieldType[] metadataField {
+            get {
+                return this.metadataFieldField;
+            }
+            set {
+                this.metadataFieldField = value;
+            }
+        }
     }
 }

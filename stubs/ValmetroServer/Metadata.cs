@@ -1,0 +1,63 @@
+// A stand-in for the Valmetro server: the rules of metadata.
+using System.Linq;
+using System.Xml.Linq;
+
+namespace Valmetro.StandIn
+{
+	public partial class ValmetroServer
+	{
+		private void AddMetadataRules()
+		{
+			// An item's metadata: the fields kept in its ItemDocument, answered as a MetadataListDocument.
+			Route("GET", "item/(?<id>[^/]+)/metadata", (call, match) =>
+			{
+				var item = Stored("item/" + match.Groups["id"].Value);
+				return item == null ? NotFound("item/" + match.Groups["id"].Value) : Xml(MetadataList(item));
+			});
+			// Putting metadata sets the fields it carries, by key, and keeps the others.
+			Route("PUT", "item/(?<id>[^/]+)/metadata", (call, match) =>
+			{
+				var item = Stored("item/" + match.Groups["id"].Value);
+				if (item == null)
+				{
+					return NotFound("item/" + match.Groups["id"].Value);
+				}
+				if (item.Element(Ns + "metadata") == null)
+				{
+					item.Add(Element("metadata"));
+				}
+				var metadata = item.Element(Ns + "metadata");
+				foreach (var field in call.Document().Elements(Ns + "field"))
+				{
+					string key = (string)field.Element(Ns + "key");
+					metadata.Elements(Ns + "field").Where(f => (string)f.Element(Ns + "key") == key).Remove();
+					metadata.Add(field);
+				}
+				return Xml(MetadataList(item));
+			});
+			// A field group: its name and the stored fields that were added to it.
+			Route("GET", "metadata-field/field-group/(?<group>[^/]+)", (call, match) =>
+			{
+				if (!Exists(call.Path))
+				{
+					return NotFound(call.Path);
+				}
+				var group = Element("MetadataFieldGroupDocument", Element("name", match.Groups["group"].Value));
+				foreach (var name in store.Keys.Where(k => k.StartsWith(call.Path + "/")).Select(k => k.Substring(call.Path.Length + 1)))
+				{
+					var field = Stored("metadata-field/" + name);
+					if (field != null)
+					{
+						group.Add(new XElement(Ns + "field", field.Nodes()));
+					}
+				}
+				return Xml(group);
+			});
+		}
+
+		private static XElement MetadataList(XElement item)
+		{
+			return Element("MetadataListDocument", Element("hits", 1), Element("metadata", item.Elements(Ns + "metadata").Elements()));
+		}
+	}
+}

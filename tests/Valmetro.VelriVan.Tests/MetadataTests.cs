@@ -1,0 +1,50 @@
+using System;
+using System.Linq;
+using Valmetro.XmlSchema;
+using Xunit;
+
+namespace Valmetro.VelriVan.Tests
+{
+	public class MetadataTests
+	{
+		private static string Value(MetadataListType list, string key)
+		{
+			return list.metadata.Single().field.Single(f => f.key == key).value;
+		}
+
+		[Fact]
+		public void PutsAndGetsItemMetadataFieldsAndFieldGroups()
+		{
+			using (var standIn = new StandIn())
+			{
+				var api = standIn.Api;
+				ItemType first = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("First"));
+				ItemType second = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Second"));
+				var metadata = new MetadataType { field = new[] { new KeyValuePairType { key = "title", value = "Renamed" }, new KeyValuePairType { key = "duration", value = "42" } } };
+				Assert.Equal("Renamed", Value(api.Item.Id(first.id).Metadata.PutMetadataXml.CallXml(metadata), "title"));
+
+				MetadataListType got = api.Item.Id(first.id).Metadata.GetMetadata.CallXml();
+				Assert.Equal(2, got.metadata.Single().field.Length);
+				Assert.Equal("42", Value(got, "duration"));
+				Assert.Equal("Second", Value(api.Item.Id(second.id).Metadata.GetMetadata.CallXml(), "title"));
+				Assert.Throws<NotFoundException>(() => api.Item.Id("VX-404").Metadata.GetMetadata.CallXml());
+
+				api.MetadataField.Name("title").PutMetadataField.CallXml(new MetadataFieldType { name = "title", type = "string" });
+				api.MetadataField.Name("duration").PutMetadataField.CallXml(new MetadataFieldType { name = "duration", type = "integer" });
+				Assert.Equal("integer", api.MetadataField.Name("duration").GetMetadataField.CallXml().type);
+				MetadataFieldListType fields = api.MetadataField.GetMetadataFields.CallXml();
+				Assert.Equal(2, fields.hits);
+				Assert.Equal(new[] { "duration", "title" }, fields.metadataField.Select(f => f.name).OrderBy(n => n));
+				var e = Assert.Throws<Exception>(() => api.MetadataField.Name("x").PutMetadataField.CallXmlObj(new { nmae = "x" }));
+				Assert.Equal("Could not find field nmae", e.Message);
+
+				var group = api.MetadataField.FieldGroup.GroupName("clip");
+				group.CreateGroup.CallVoid();
+				group.FieldName("duration").AddField.CallVoid();
+				MetadataFieldGroupType clip = group.GetContent.CallXml();
+				Assert.Equal("clip", clip.name);
+				Assert.Equal("integer", clip.field.Single().type);
+			}
+		}
+	}
+}
