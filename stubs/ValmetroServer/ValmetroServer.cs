@@ -47,6 +47,8 @@ namespace Valmetro.StandIn
 			AddJobRules();
 			AddTranscodingRules();
 			AddExportRules();
+			AddMetadataRules();
+			AddSearchRules();
 		}
 
 		internal string Admin { get; private set; }
