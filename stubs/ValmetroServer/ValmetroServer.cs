@@ -40,6 +40,7 @@ namespace Valmetro.StandIn
 			Admin = user;
 			AddSystemRules();
 			AddItemRules();
+			AddCollectionRules();
 		}
 
 		internal string Admin { get; private set; }

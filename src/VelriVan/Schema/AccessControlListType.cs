@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("AccessControlListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class AccessControlListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private AccessControlType[] accessControlField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("accessControl")]
+        public AccessControlType[] accessControl {
+            get {
+                return this.accessControlField;
+            }
+            set {
+                this.accessControlField = value;
+            }
+        }
     }
 }

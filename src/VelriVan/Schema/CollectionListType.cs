@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("CollectionListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class CollectionListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private CollectionType[] collectionField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("collection")]
+        public CollectionType[] collection {
+            get {
+                return this.collectionField;
+            }
+            set {
+                this.collectionField = value;
+            }
+        }
     }
 }

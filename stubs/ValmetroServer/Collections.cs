@@ -1,0 +1,68 @@
+// A stand-in for the Valmetro server: the rules of collections and libraries.
+using System.Linq;
+using System.Xml.Linq;
+
+namespace Valmetro.StandIn
+{
+	public partial class ValmetroServer
+	{
+		private void AddCollectionRules()
+		{
+			// A new collection always gets an id, even when it carries a name.
+			Route("POST", "collection", (call, match) =>
+			{
+				var collection = call.Document();
+				if (collection.Element(Ns + "id") == null)
+				{
+					collection.AddFirst(Element("id", NewId()));
+				}
+				Put("collection/" + collection.Element(Ns + "id").Value, collection);
+				return Xml(collection);
+			});
+			// An update replaces the elements it carries and keeps the others (the id, the contents).
+			Route("PUT", "collection/(?<id>[^/]+)", (call, match) =>
+			{
+				var collection = Stored(call.Path);
+				if (collection == null)
+				{
+					return NotFound(call.Path);
+				}
+				foreach (var group in call.Document().Elements().GroupBy(e => e.Name).ToList())
+				{
+					collection.Elements(group.Key).Remove();
+					collection.Add(group);
+				}
+				return Xml(collection);
+			});
+			// Content added to a collection: an entry named by its type (item, collection) holding its id.
+			Route("PUT", "collection/(?<id>[^/]+)/(?<content>[A-Za-z]+-[0-9]+)", (call, match) =>
+			{
+				string type = call.Param("type") ?? "item";
+				string content = match.Groups["content"].Value;
+				var collection = Stored("collection/" + match.Groups["id"].Value);
+				if (collection == null || Stored(type + "/" + content) == null)
+				{
+					return NotFound(collection == null ? "collection/" + match.Groups["id"].Value : type + "/" + content);
+				}
+				if (!collection.Elements(Ns + type).Any(e => (string)e.Element(Ns + "id") == content))
+				{
+					collection.Add(Element(type, Element("id", content)));
+				}
+				return Empty();
+			});
+			// A library: the items it was given, listed by its id.
+			Route("POST", "library", (call, match) =>
+			{
+				string id = NewId();
+				var items = call.Document().Elements(Ns + "item").ToList();
+				Put("library/" + id, Element("ItemListDocument", Element("hits", items.Count), items));
+				return Xml(Element("URIListDocument", Element("hits", 1), Element("uri", id)));
+			});
+			Route("GET", "library", (call, match) =>
+			{
+				var ids = Children("library").Select(c => c.Key).ToList();
+				return Xml(Element("URIListDocument", Element("hits", ids.Count), ids.Select(id => Element("uri", id))));
+			});
+		}
+	}
+}

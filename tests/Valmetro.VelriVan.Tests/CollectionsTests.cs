@@ -1,0 +1,46 @@
+using System.Linq;
+using Valmetro.XmlSchema;
+using Xunit;
+
+namespace Valmetro.VelriVan.Tests
+{
+	public class CollectionsTests
+	{
+		[Fact]
+		public void CreatesFillsRenamesAndDeletesCollectionsAndMakesALibrary()
+		{
+			using (var standIn = new StandIn())
+			{
+				var api = standIn.Api;
+				ItemType first = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("First"));
+				ItemType second = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Second"));
+				CollectionType news = api.Collection.CreateCollection.CallXml(new CollectionType { name = "News" });
+				CollectionType sport = api.Collection.CreateCollection.CallXml(new CollectionType { name = "Sport" });
+				Assert.NotEqual(news.id, sport.id);
+
+				CollectionListType all = api.Collection.GetCollections.CallXml();
+				Assert.Equal(2, all.hits);
+				Assert.Equal(new[] { "News", "Sport" }, all.collection.Select(c => c.name).OrderBy(n => n));
+
+				api.Collection.Id(news.id).Id(first.id).PutCollectionContent.Type("item").CallVoid();
+				api.Collection.Id(news.id).Id(second.id).PutCollectionContent.Type("item").CallVoid();
+				CollectionType contents = api.Collection.Id(news.id).GetCollectionContents.CallXml();
+				Assert.Equal(new[] { first.id, second.id }, contents.item.Select(i => i.id).OrderBy(i => i));
+
+				CollectionType renamed = api.Collection.Id(news.id).UpdateCollection.CallXml(new CollectionType { name = "Headlines" });
+				Assert.Equal(news.id, renamed.id);
+				Assert.Equal("Headlines", renamed.name);
+				Assert.Equal(2, renamed.item.Length);
+
+				api.Collection.Id(sport.id).DeleteCollection.CallVoid();
+				var e = Assert.Throws<NotFoundException>(() => api.Collection.Id(sport.id).GetCollectionContents.CallXml());
+				Assert.Equal(sport.id, e.Id);
+				Assert.Equal("Headlines", api.Collection.GetCollections.CallXml().collection.Single().name);
+
+				string library = api.Library.CreateLibrary.CallXml(new ItemListType { item = new[] { first, second } }).uri.Single();
+				Assert.Equal(new[] { library }, api.Library.GetLibraries.CallXml().uri);
+				Assert.Equal(new[] { first.id, second.id }, api.Library.Id(library).GetItems.CallXml().item.Select(i => i.id));
+			}
+		}
+	}
+}
