@@ -49,6 +49,7 @@ namespace Valmetro.StandIn
 			AddExportRules();
 			AddMetadataRules();
 			AddSearchRules();
+			AddCollectionRules();
 		}
 
 		internal string Admin { get; private set; }

@@ -13,12 +13,35 @@ namespace Valmetro.XmlSchema
         
         private string idField;
         
+        private string nameField;
+        
+        private ItemType[] itemField;
+        
         public string id {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("item")]
+        public ItemType[] item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
             }
         }
     }
