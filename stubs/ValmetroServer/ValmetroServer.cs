@@ -40,6 +40,8 @@ namespace Valmetro.StandIn
 			Admin = user;
 			AddSystemRules();
 			AddItemRules();
+			AddSiteRules();
+			AddConfigurationRules();
 		}
 
 		internal string Admin { get; private set; }

@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("ConfigurationPropertyListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class ConfigurationPropertyListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private ConfigurationPropertyType[] configurationPropertyField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("configurationProperty")]
+        public ConfigurationPropertyType[] configurationProperty {
+            get {
+                return this.configurationPropertyField;
+            }
+            set {
+                this.configurationPropertyField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,27 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("ConfigurationPropertyDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class ConfigurationPropertyType {
+        
+        private string keyField;
+        
+        private string valueField;
+        
+        public string key {
+            get {
+                return this.keyField;
+            }
+            set {
+                this.keyField = value;
+            }
+        }
+        
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
     }
 }

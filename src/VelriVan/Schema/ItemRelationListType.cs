@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("ItemRelationListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class ItemRelationListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private ItemRelationType[] itemRelationField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("itemRelation")]
+        public ItemRelationType[] itemRelation {
+            get {
+                return this.itemRelationField;
+            }
+            set {
+                this.itemRelationField = value;
+            }
+        }
     }
 }

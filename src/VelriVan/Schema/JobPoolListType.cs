@@ -10,5 +10,17 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("JobPoolListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class JobPoolListType {
+        
+        private string[] priorityField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("priority")]
+        public string[] priority {
+            get {
+                return this.priorityField;
+            }
+            set {
+                this.priorityField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,17 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("SelfTestDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class SelfTestType {
+        
+        private KeyValuePairType[] testField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("test")]
+        public KeyValuePairType[] test {
+            get {
+                return this.testField;
+            }
+            set {
+                this.testField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,16 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("SiteDefinitionDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class SiteDefinitionType {
+        
+        private string nameField;
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
     }
 }

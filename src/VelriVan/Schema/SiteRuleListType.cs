@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("SiteRuleListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class SiteRuleListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private SiteRuleType[] siteRuleField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("siteRule")]
+        public SiteRuleType[] siteRule {
+            get {
+                return this.siteRuleField;
+            }
+            set {
+                this.siteRuleField = value;
+            }
+        }
     }
 }

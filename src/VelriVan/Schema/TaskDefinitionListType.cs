@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("TaskDefinitionListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class TaskDefinitionListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private TaskDefinitionType[] taskDefinitionField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("taskDefinition")]
+        public TaskDefinitionType[] taskDefinition {
+            get {
+                return this.taskDefinitionField;
+            }
+            set {
+                this.taskDefinitionField = value;
+            }
+        }
     }
 }

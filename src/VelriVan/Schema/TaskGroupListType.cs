@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("TaskGroupListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class TaskGroupListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private TaskGroupType[] taskGroupField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("taskGroup")]
+        public TaskGroupType[] taskGroup {
+            get {
+                return this.taskGroupField;
+            }
+            set {
+                this.taskGroupField = value;
+            }
+        }
     }
 }

@@ -1,0 +1,59 @@
+// A stand-in for the Valmetro server: the rules of configuration and system.
+using System.Linq;
+using System.Xml.Linq;
+
+namespace Valmetro.StandIn
+{
+	public partial class ValmetroServer
+	{
+		private void AddConfigurationRules()
+		{
+			// A configuration property, kept under its key.
+			Route("PUT", "configuration/properties", (call, match) =>
+			{
+				var property = call.Document();
+				Put("configuration/properties/" + (string)property.Element(Ns + "key"), property);
+				return Xml(property);
+			});
+
+			// Task definitions: each one gets the next number as its id; the answer lists the ids.
+			Route("POST", "task-definition", (call, match) =>
+			{
+				int id = Children("task-definition").Select(c => int.Parse(c.Key)).DefaultIfEmpty(0).Max();
+				var ids = new XElement(Ns + "URIListDocument");
+				foreach (var definition in call.Document().Elements(Ns + "taskDefinition"))
+				{
+					var document = new XElement(Ns + "TaskDefinitionDocument", Element("id", ++id), definition.Elements().Where(e => e.Name != Ns + "id"));
+					Put("task-definition/" + id, document);
+					ids.Add(Element("uri", id));
+				}
+				ids.AddFirst(Element("hits", ids.Elements().Count()));
+				return Xml(ids);
+			});
+
+			// The license: the server and the user it is licensed to.
+			Route("GET", "license", (call, match) =>
+				Text("Valmetro stand-in " + typeof(ValmetroServer).Assembly.GetName().Version + " licensed to " + Admin));
+
+			// The scheduled requests stored, none at start.
+			Route("GET", "scheduled-request", (call, match) =>
+				Xml(Element("ScheduledRequestListDocument", Element("hits", Children("scheduled-request").Count()))));
+
+			// The self test: the store and the listener, less the tests named in exclude.
+			Route("GET", "selftest", (call, match) =>
+			{
+				var excluded = (call.Param("exclude") ?? "").Split(',');
+				var document = Element("SelfTestDocument");
+				if (!excluded.Contains("store"))
+				{
+					document.Add(Element("test", Element("key", "store"), Element("value", "ok: " + store.Count + " documents")));
+				}
+				if (!excluded.Contains("listener"))
+				{
+					document.Add(Element("test", Element("key", "listener"), Element("value", listener.IsListening ? "ok" : "failed")));
+				}
+				return Xml(document);
+			});
+		}
+	}
+}

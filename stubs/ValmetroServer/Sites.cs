@@ -1,0 +1,55 @@
+// A stand-in for the Valmetro server: the rules of sites, site rules, relations and projections.
+using System.Linq;
+using System.Xml.Linq;
+
+namespace Valmetro.StandIn
+{
+	public partial class ValmetroServer
+	{
+		private void AddSiteRules()
+		{
+			// The sites and the projections as URIs: the names stored below them.
+			Route("GET", "site", (call, match) => Xml(UriList("site")));
+			Route("GET", "projection", (call, match) => Xml(UriList("projection")));
+
+			// A relation between two stored items, kept under relation/.
+			Route("POST", "item/(?<id>[^/]+)/relation/(?<id2>[^/]+)", (call, match) =>
+			{
+				foreach (var id in new[] { match.Groups["id"].Value, match.Groups["id2"].Value })
+				{
+					if (Stored("item/" + id) == null)
+					{
+						return NotFound("item/" + id);
+					}
+				}
+				string relation = NewId();
+				var document = Element("ItemRelationDocument", Element("id", relation),
+					Element("source", match.Groups["id"].Value), Element("target", match.Groups["id2"].Value));
+				Put("relation/" + relation, document);
+				return Xml(document);
+			});
+			// The relations that an item is the source or the target of.
+			Route("GET", "item/(?<id>[^/]+)/relation", (call, match) =>
+			{
+				string id = match.Groups["id"].Value;
+				if (Stored("item/" + id) == null)
+				{
+					return NotFound("item/" + id);
+				}
+				var relations = Children("relation").Select(c => c.Value)
+					.Where(r => (string)r.Element(Ns + "source") == id || (string)r.Element(Ns + "target") == id);
+				var list = List(relations);
+				list.Name = Ns + "ItemRelationListDocument";
+				return Xml(list);
+			});
+		}
+
+		// A URIListDocument of the names stored below a path.
+		private XElement UriList(string path)
+		{
+			string prefix = path + "/";
+			var names = store.Keys.Where(k => k.StartsWith(prefix)).Select(k => k.Substring(prefix.Length).Split('/')[0]).Distinct().ToList();
+			return Element("URIListDocument", Element("hits", names.Count), names.Select(n => Element("uri", n)));
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System.Linq;
+using Valmetro.XmlSchema;
+using Xunit;
+
+namespace Valmetro.VelriVan.Tests
+{
+	public class ConfigurationTests
+	{
+		[Fact]
+		public void SetsConfigurationAndReadsTheSystem()
+		{
+			using (var standIn = new StandIn())
+			{
+				var api = standIn.Api;
+				api.Configuration.Properties.SetProperties.CallVoid(new ConfigurationPropertyType { key = "apiUri", value = "http://localhost/API" });
+				api.Configuration.Properties.SetProperties.CallVoid(new ConfigurationPropertyType { key = "solrPath", value = "/solr" });
+				ConfigurationPropertyListType properties = api.Configuration.Properties.GetProperties.CallXml();
+				Assert.Equal(2, properties.hits);
+				Assert.Equal("/solr", properties.configurationProperty.Single(p => p.key == "solrPath").value);
+				var e = Assert.Throws<NotFoundException>(() => api.Configuration.Properties.Key("noSuchKey").GetProperty.CallXml());
+				Assert.Equal("noSuchKey", e.Id);
+
+				api.Configuration.JobPool.SetJobPoolList.CallVoid(new JobPoolListType { priority = new[] { "HIGH", "LOW" } });
+				Assert.Equal(new[] { "HIGH", "LOW" }, api.Configuration.JobPool.GetJobPoolList.CallXml().priority);
+
+				var definitions = new TaskDefinitionListType { taskDefinition = new[]
+				{
+					new TaskDefinitionType { description = "probe", jobType = "IMPORT" },
+					new TaskDefinitionType { description = "transcode", jobType = "IMPORT" },
+				} };
+				URIListType ids = api.TaskDefinition.PostTaskDefinition.CallXml(definitions);
+				Assert.Equal(new[] { "1", "2" }, ids.uri);
+				TaskDefinitionListType stored = api.TaskDefinition.GetTaskDefinitions.CallXml();
+				Assert.Equal(new[] { "probe", "transcode" }, stored.taskDefinition.OrderBy(d => d.id).Select(d => d.description));
+
+				api.TaskGroup.Name("fast").UpdateGroup.CallXml(new TaskGroupType { name = "fast" });
+				api.TaskGroup.Name("slow").UpdateGroup.CallXml(new TaskGroupType { name = "slow" });
+				Assert.Equal(new[] { "fast", "slow" }, api.TaskGroup.GetGroups.CallXml().taskGroup.Select(g => g.name));
+
+				Assert.Contains("licensed to admin", api.License.GetLicense.CallText());
+				Assert.Equal(0, api.ScheduledRequest.GetScheduledRequests.CallXml().hits);
+
+				SelfTestType selftest = api.Selftest.Get.Exclude("listener").CallXml();
+				Assert.StartsWith("ok", selftest.test.Single(t => t.key == "store").value);
+				Assert.DoesNotContain(selftest.test, t => t.key == "listener");
+			}
+		}
+	}
+}
