@@ -50,6 +50,8 @@ namespace Valmetro.StandIn
 			AddMetadataRules();
 			AddSearchRules();
 			AddCollectionRules();
+			AddSiteRules();
+			AddConfigurationRules();
 		}
 
 		internal string Admin { get; private set; }
