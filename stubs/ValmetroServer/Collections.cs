@@ -56,13 +56,9 @@ namespace Valmetro.StandIn
 				string id = NewId();
 				var items = call.Document().Elements(Ns + "item").ToList();
 				Put("library/" + id, Element("ItemListDocument", Element("hits", items.Count), items));
-				return Xml(Element("URIListDocument", Element("hits", 1), Element("uri", id)));
+				return Xml(Uris(new[] { id }));
 			});
-			Route("GET", "library", (call, match) =>
-			{
-				var ids = Children("library").Select(c => c.Key).ToList();
-				return Xml(Element("URIListDocument", Element("hits", ids.Count), ids.Select(id => Element("uri", id))));
-			});
+			Route("GET", "library", (call, match) => Xml(UriList(call.Path)));
 		}
 	}
 }

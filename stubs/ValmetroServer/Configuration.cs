@@ -1,4 +1,5 @@
 // A stand-in for the Valmetro server: the rules of configuration and system.
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -20,15 +21,14 @@ namespace Valmetro.StandIn
 			Route("POST", "task-definition", (call, match) =>
 			{
 				int id = Children("task-definition").Select(c => int.Parse(c.Key)).DefaultIfEmpty(0).Max();
-				var ids = new XElement(Ns + "URIListDocument");
+				var ids = new List<string>();
 				foreach (var definition in call.Document().Elements(Ns + "taskDefinition"))
 				{
 					var document = new XElement(Ns + "TaskDefinitionDocument", Element("id", ++id), definition.Elements().Where(e => e.Name != Ns + "id"));
 					Put("task-definition/" + id, document);
-					ids.Add(Element("uri", id));
+					ids.Add(id.ToString());
 				}
-				ids.AddFirst(Element("hits", ids.Elements().Count()));
-				return Xml(ids);
+				return Xml(Uris(ids));
 			});
 
 			// The license: the server and the user it is licensed to.

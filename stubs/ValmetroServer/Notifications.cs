@@ -1,7 +1,5 @@
 // A stand-in for the Valmetro server: the rules of notifications and external ids.
-using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Linq;
 
 namespace Valmetro.StandIn
 {
@@ -17,7 +15,7 @@ namespace Valmetro.StandIn
 				Put(call.Path + "/" + id, notification);
 				return Xml(Uris(new[] { id }));
 			});
-			Route("GET", "(?:.+/)?notification", (call, match) => Xml(Uris(Children(call.Path).Select(c => c.Key))));
+			Route("GET", "(?:.+/)?notification", (call, match) => Xml(UriList(call.Path)));
 			// The external ids PUT below an item's external-id/.
 			Route("GET", "item/(?<id>[^/]+)/external-id", (call, match) =>
 			{
@@ -29,12 +27,6 @@ namespace Valmetro.StandIn
 				var ids = store.Keys.Where(k => k.StartsWith(call.Path + "/")).Select(k => k.Substring(call.Path.Length + 1)).ToList();
 				return Xml(Element("ExternalIdentifierListDocument", Element("hits", ids.Count), ids.Select(i => Element("externalId", i))));
 			});
-		}
-
-		private static XElement Uris(IEnumerable<string> uris)
-		{
-			var all = uris.ToList();
-			return Element("URIListDocument", Element("hits", all.Count), all.Select(u => Element("uri", u)));
 		}
 	}
 }

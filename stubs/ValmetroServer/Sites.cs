@@ -1,6 +1,5 @@
 // A stand-in for the Valmetro server: the rules of sites, site rules, relations and projections.
 using System.Linq;
-using System.Xml.Linq;
 
 namespace Valmetro.StandIn
 {
@@ -42,14 +41,6 @@ namespace Valmetro.StandIn
 				list.Name = Ns + "ItemRelationListDocument";
 				return Xml(list);
 			});
-		}
-
-		// A URIListDocument of the names stored below a path.
-		private XElement UriList(string path)
-		{
-			string prefix = path + "/";
-			var names = store.Keys.Where(k => k.StartsWith(prefix)).Select(k => k.Substring(prefix.Length).Split('/')[0]).Distinct().ToList();
-			return Element("URIListDocument", Element("hits", names.Count), names.Select(n => Element("uri", n)));
 		}
 	}
 }

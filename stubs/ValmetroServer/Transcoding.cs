@@ -1,5 +1,4 @@
 // A stand-in for the Valmetro server: the rules of transcoding and shapes.
-using System;
 using System.Linq;
 
 namespace Valmetro.StandIn
@@ -8,17 +7,12 @@ namespace Valmetro.StandIn
 	{
 		private void AddTranscodingRules()
 		{
-			// The names stored below a path, as a URI list: the shape tags, an item's shapes.
-			Func<string, Answer> uris = path =>
-			{
-				var keys = Children(path).Select(c => c.Key).ToList();
-				return Xml(Element("URIListDocument", Element("hits", keys.Count), keys.Select(k => Element("uri", k))));
-			};
-			Route("GET", "shape-tag", (call, match) => uris(call.Path));
+			// The shape tags and an item's shapes, as URI lists.
+			Route("GET", "shape-tag", (call, match) => Xml(UriList(call.Path)));
 			Route("GET", "item/(?<id>[^/]+)/shape", (call, match) =>
 			{
 				string item = "item/" + match.Groups["id"].Value;
-				return Stored(item) == null ? NotFound(item) : uris(call.Path);
+				return Stored(item) == null ? NotFound(item) : Xml(UriList(call.Path));
 			});
 			// A transcode of a stored item to a stored shape tag: a job, and a new shape of the item with that tag.
 			Route("POST", "item/(?<id>[^/]+)/transcode", (call, match) =>

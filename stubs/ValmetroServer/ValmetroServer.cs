@@ -209,6 +209,20 @@ namespace Valmetro.StandIn
 			return list;
 		}
 
+		// A URIListDocument of the given URIs.
+		internal static XElement Uris(IEnumerable<string> uris)
+		{
+			var all = uris.ToList();
+			return Element("URIListDocument", Element("hits", all.Count), all.Select(u => Element("uri", u)));
+		}
+
+		// A URIListDocument of the names stored below a path.
+		internal XElement UriList(string path)
+		{
+			string prefix = path + "/";
+			return Uris(store.Keys.Where(k => k.StartsWith(prefix)).Select(k => k.Substring(prefix.Length).Split('/')[0]).Distinct());
+		}
+
 		// The documents stored directly below a path, by their last path segment.
 		internal IEnumerable<KeyValuePair<string, XElement>> Children(string path)
 		{
