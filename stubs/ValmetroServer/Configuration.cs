@@ -35,6 +35,18 @@ namespace Valmetro.StandIn
 			Route("GET", "license", (call, match) =>
 				Text("Valmetro stand-in " + typeof(ValmetroServer).Assembly.GetName().Version + " licensed to " + Admin));
 
+			// A reindex of an index: kept with the status and priority asked, FINISHED unless a status was given.
+			Route("PUT", "reindex/(?<index>[^/]+)", (call, match) =>
+			{
+				var reindex = Element("ReindexRequestDocument", Element("index", match.Groups["index"].Value), Element("status", call.Param("status") ?? "FINISHED"));
+				if (call.Param("priority") != null)
+				{
+					reindex.Add(Element("priority", call.Param("priority")));
+				}
+				Put(call.Path, reindex);
+				return Xml(reindex);
+			});
+
 			// The scheduled requests stored, none at start.
 			Route("GET", "scheduled-request", (call, match) =>
 				Xml(Element("ScheduledRequestListDocument", Element("hits", Children("scheduled-request").Count()))));

@@ -39,6 +39,9 @@ namespace Valmetro.VelriVan.Tests
 
 				Assert.Contains("licensed to admin", api.License.GetLicense.CallText());
 				Assert.Equal(0, api.ScheduledRequest.GetScheduledRequests.CallXml().hits);
+				Assert.Equal("FINISHED", api.Reindex.Index("item").PutReindexing.Priority(5).CallXml().status);
+				Assert.Equal(5, api.Reindex.Index("item").GetReindexing.CallXml().priority);
+				Assert.Throws<NotFoundException>(() => api.Reindex.Index("collection").GetReindexing.CallXml());
 
 				SelfTestType selftest = api.Selftest.Get.Exclude("listener").CallXml();
 				Assert.StartsWith("ok", selftest.test.Single(t => t.key == "store").value);
