@@ -8,10 +8,14 @@ namespace Valmetro.StandIn
 	{
 		private void AddCollectionRules()
 		{
-			// A new collection always gets an id, even when it carries a name.
+			// A new collection always gets an id, even when it carries a name; with no document, it is named by the name asked.
 			Route("POST", "collection", (call, match) =>
 			{
-				var collection = call.Document();
+				var collection = call.Body.Length > 0 ? call.Document() : Element("CollectionDocument");
+				if (collection.Element(Ns + "name") == null && call.Param("name") != null)
+				{
+					collection.Add(Element("name", call.Param("name")));
+				}
 				if (collection.Element(Ns + "id") == null)
 				{
 					collection.AddFirst(Element("id", NewId()));

@@ -9,6 +9,9 @@ namespace Valmetro.StandIn
 	{
 		private void AddConfigurationRules()
 		{
+			ListAt("configuration/properties", "ConfigurationProperty");
+			ListAt("configuration/job-pool", "JobPool");
+
 			// A configuration property, kept under its key.
 			Route("PUT", "configuration/properties", (call, match) =>
 			{
@@ -51,6 +54,14 @@ namespace Valmetro.StandIn
 			Route("GET", "scheduled-request", (call, match) =>
 				Xml(Element("ScheduledRequestListDocument", Element("hits", Children("scheduled-request").Count()))));
 
+			// The requests answered, newest first, of the user and the method asked, at most rows of them.
+			Route("GET", "log", (call, match) =>
+			{
+				var entries = log.Where(e => Is(e, "username", call.Param("username")) && Is(e, "method", call.Param("method")))
+					.Take(call.Param("rows") == null ? int.MaxValue : int.Parse(call.Param("rows"))).ToList();
+				return Xml(Element("AuditLogDocument", Element("hits", entries.Count), entries));
+			});
+
 			// The self test: the store and the listener, less the tests named in exclude.
 			Route("GET", "selftest", (call, match) =>
 			{
@@ -66,6 +77,12 @@ namespace Valmetro.StandIn
 				}
 				return Xml(document);
 			});
+		}
+
+		// Whether a log entry has the value asked for a field; any value when none is asked.
+		private static bool Is(XElement entry, string key, string value)
+		{
+			return value == null || entry.Elements(Ns + "field").Any(f => (string)f.Element(Ns + "key") == key && (string)f.Element(Ns + "value") == value);
 		}
 	}
 }

@@ -37,9 +37,7 @@ namespace Valmetro.StandIn
 				}
 				var relations = Children("relation").Select(c => c.Value)
 					.Where(r => (string)r.Element(Ns + "source") == id || (string)r.Element(Ns + "target") == id);
-				var list = List(relations);
-				list.Name = Ns + "ItemRelationListDocument";
-				return Xml(list);
+				return Xml(List("ItemRelation", relations));
 			});
 		}
 	}

@@ -8,6 +8,9 @@ namespace Valmetro.StandIn
 	{
 		private void AddStorageRules()
 		{
+			// The quota rules that limit the use of storage.
+			ListAt("quota", "QuotaRule");
+
 			// One metadata field of a storage, as text.
 			Route("GET", "storage/(?<id>[^/]+)/metadata/(?<key>[^/]+)", (call, match) =>
 			{

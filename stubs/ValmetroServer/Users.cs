@@ -1,7 +1,5 @@
 // A stand-in for the Valmetro server: the rules of users and groups.
-using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Linq;
 
 namespace Valmetro.StandIn
 {
@@ -17,7 +15,7 @@ namespace Valmetro.StandIn
 				{
 					return NotFound(group);
 				}
-				return Xml(ListOf("User", store.Keys.Where(k => k.StartsWith(group + "/user/"))
+				return Xml(List("User", store.Keys.Where(k => k.StartsWith(group + "/user/"))
 					.Select(k => Stored("user/" + k.Substring(group.Length + 6))).Where(u => u != null)));
 			});
 			// The groups of a user: the groups that hold group/{name}/user/{user}.
@@ -28,16 +26,9 @@ namespace Valmetro.StandIn
 				{
 					return NotFound(user);
 				}
-				return Xml(ListOf("Group", store.Keys.Where(k => k.StartsWith("group/") && k.EndsWith("/" + user) && k.Split('/').Length == 4)
+				return Xml(List("Group", store.Keys.Where(k => k.StartsWith("group/") && k.EndsWith("/" + user) && k.Split('/').Length == 4)
 					.Select(k => Stored(k.Substring(0, k.Length - user.Length - 1))).Where(g => g != null)));
 			});
-		}
-
-		// A list document of a given type, also when it has no entries.
-		private static XElement ListOf(string type, IEnumerable<XElement> documents)
-		{
-			var all = documents.ToList();
-			return all.Count > 0 ? List(all) : Element(type + "ListDocument", Element("hits", 0));
 		}
 	}
 }

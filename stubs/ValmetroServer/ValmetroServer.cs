@@ -23,9 +23,15 @@ namespace Valmetro.StandIn
 		// The last path segments that start a job when they are POSTed or PUT.
 		private static readonly HashSet<string> Actions = new HashSet<string> { "transcode", "thumbnail", "export", "import", "raw", "analyze" };
 
+		// The paths that stand for a list named after their last segment (metadata-field -> MetadataFieldListDocument).
+		private static readonly string[] Lists = { "item", "collection", "storage", "job", "user", "group", "metadata-field",
+			"export-location", "transfer", "task-group", "task-definition", "item/site-rule", "document" };
+
 		private readonly HttpListener listener = new HttpListener();
 		private readonly string credentials;
-		private readonly HashSet<string> tokens = new HashSet<string>();
+		private readonly Dictionary<string, string> tokens = new Dictionary<string, string>();
+		private readonly Dictionary<string, string> lists = new Dictionary<string, string>();
+		private readonly List<XElement> log = new List<XElement>();
 		private readonly SortedDictionary<string, object> store = new SortedDictionary<string, object>(StringComparer.Ordinal);
 		private readonly List<Route> routes = new List<Route>();
 		private int next;
@@ -38,6 +44,10 @@ namespace Valmetro.StandIn
 			listener.Prefixes.Add(Url + "/");
 			credentials = "basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(user + ":" + password));
 			Admin = user;
+			foreach (var path in Lists)
+			{
+				ListAt(path, string.Concat(path.Split('/').Last().Split('-').Select(w => char.ToUpperInvariant(w[0]) + w.Substring(1))));
+			}
 			AddSystemRules();
 			AddItemRules();
 			AddStorageRules();
@@ -52,6 +62,7 @@ namespace Valmetro.StandIn
 			AddCollectionRules();
 			AddSiteRules();
 			AddConfigurationRules();
+			AddAccessRules();
 		}
 
 		internal string Admin { get; private set; }
@@ -118,11 +129,23 @@ namespace Valmetro.StandIn
 		private Answer Handle(Call call)
 		{
 			string auth = call.Header("Authorization");
-			bool known = auth != null && (auth == credentials || auth.StartsWith("token ") && tokens.Contains(auth.Substring(6)));
-			if (!known)
+			string user;
+			if (auth == credentials)
+			{
+				user = Admin;
+			}
+			else if (auth == null || !auth.StartsWith("token ") || !tokens.TryGetValue(auth.Substring(6), out user))
 			{
 				return Error(401, "notAuthorized", Element("message", "Unknown user or wrong password"));
 			}
+			var answer = Dispatch(call);
+			log.Insert(0, Element("entry", Field("method", call.Method), Field("path", call.Path), Field("username", user),
+				Field("timestamp", DateTime.UtcNow.ToString("o"))));
+			return answer;
+		}
+
+		private Answer Dispatch(Call call)
+		{
 			foreach (var route in routes)
 			{
 				var match = route.Path.Match(call.Path);
@@ -170,7 +193,7 @@ namespace Valmetro.StandIn
 			return Error(405, "invalidInput", Element("context", call.Path), Element("explanation", "Method " + call.Method + " not allowed"));
 		}
 
-		// GET: the stored document, or the list of the documents stored below the path.
+		// GET: the stored document, or the list of the documents stored below the path (empty on a path that stands for a list).
 		internal Answer Get(string path)
 		{
 			object value;
@@ -186,23 +209,38 @@ namespace Valmetro.StandIn
 				}
 				return Text((string)value);
 			}
+			string type;
+			if (lists.TryGetValue(path, out type))
+			{
+				return Xml(List(type, Children(path).Select(c => c.Value)));
+			}
 			if (!Exists(path))
 			{
 				return NotFound(path);
 			}
-			return Xml(List(Children(path).Select(c => c.Value)));
+			// Any other path: named after the documents stored below it (AccessControlDocument -> AccessControlListDocument).
+			var documents = Children(path).Select(c => c.Value).Where(d => d.Name.LocalName.EndsWith("Document") && d.Name.LocalName.Length > 8).ToList();
+			if (documents.Count == 0)
+			{
+				return Xml(UriList(path));
+			}
+			string name = documents[0].Name.LocalName;
+			return Xml(List(name.Substring(0, name.Length - "Document".Length), documents.Where(d => d.Name.LocalName == name)));
 		}
 
-		// A list document of stored documents: CollectionDocument entries give a CollectionListDocument of <collection>s.
-		internal static XElement List(IEnumerable<XElement> documents)
+		// A path that stands for a list of documents of the given type, answered also while nothing is stored below it.
+		internal void ListAt(string path, string type)
+		{
+			lists[path] = type;
+		}
+
+		// A list document of the given type: the type Collection gives a CollectionListDocument of <collection>s.
+		internal static XElement List(string type, IEnumerable<XElement> documents)
 		{
 			var all = documents.ToList();
-			string name = all.Count > 0 ? all[0].Name.LocalName : "Document";
-			string type = name.Substring(0, name.Length - "Document".Length);
-			var entries = all.Where(d => d.Name.LocalName == name).ToList();
-			var list = new XElement(Ns + type + "ListDocument", Element("hits", entries.Count));
-			string entry = type.Length > 0 ? char.ToLowerInvariant(type[0]) + type.Substring(1) : "entry";
-			foreach (var document in entries)
+			var list = new XElement(Ns + type + "ListDocument", Element("hits", all.Count));
+			string entry = char.ToLowerInvariant(type[0]) + type.Substring(1);
+			foreach (var document in all)
 			{
 				list.Add(new XElement(Ns + entry, document.Attributes(), document.Nodes()));
 			}
@@ -299,6 +337,12 @@ namespace Valmetro.StandIn
 			return new XElement(Ns + name, content);
 		}
 
+		// A key/value field, as a KeyValuePairType carries it.
+		internal static XElement Field(string key, object value)
+		{
+			return Element("field", Element("key", key), Element("value", value));
+		}
+
 		internal static Answer Xml(XElement document)
 		{
 			return new Answer(200, "application/xml; charset=utf-8", Encoding.UTF8.GetBytes(document.ToString(SaveOptions.DisableFormatting)));
@@ -346,7 +390,7 @@ namespace Valmetro.StandIn
 					return NotFound("user/" + name);
 				}
 				string token = Guid.NewGuid().ToString("N");
-				tokens.Add(token);
+				tokens[token] = name;
 				return Text(token);
 			});
 		}

@@ -15,7 +15,8 @@ namespace Valmetro.VelriVan.Tests
 			using (var standIn = new StandIn())
 			{
 				var api = standIn.Api;
-				var item = api.Item.Id(api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Clip")).id).Access;
+				var clip = api.Item.Id(api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Clip")).id);
+				var item = clip.Access;
 				AccessControlType read = item.PostAccess.CallXml(UserRead);
 				AccessControlType write = item.PostAccess.CallXml(GroupWrite);
 				Assert.NotEqual(read.id, write.id);
@@ -23,6 +24,10 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(2, list.hits);
 				Assert.Equal(new[] { "READ", "WRITE" }, list.accessControl.Select(a => a.permission).OrderBy(p => p));
 				Assert.Equal("editors", item.AccessId(write.id).GetAccess.CallXml().group);
+				api.Group.Name("editors").CreateGroupXml.CallVoid(new GroupType { groupName = "editors" });
+				api.Group.Name("editors").UserUsername("admin").AddUserToGroup.CallVoid();
+				Assert.Equal("WRITE", clip.MergedAccess.GetMergedDocument.Username("admin").CallXml().permission);
+				Assert.Equal("NONE", clip.MergedAccess.GetMergedDocument.Username("nobody").CallXml().permission);
 				item.AccessId(read.id).DeleteAccess.CallVoid();
 				var e = Assert.Throws<NotFoundException>(() => item.AccessId(read.id).GetAccess.CallXml());
 				Assert.Equal(read.id, e.Id);

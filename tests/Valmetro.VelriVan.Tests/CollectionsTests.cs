@@ -15,7 +15,7 @@ namespace Valmetro.VelriVan.Tests
 				ItemType first = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("First"));
 				ItemType second = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Second"));
 				CollectionType news = api.Collection.CreateCollection.CallXml(new CollectionType { name = "News" });
-				CollectionType sport = api.Collection.CreateCollection.CallXml(new CollectionType { name = "Sport" });
+				CollectionType sport = api.Collection.CreateCollection.Name("Sport").CallXml(null);
 				Assert.NotEqual(news.id, sport.id);
 
 				CollectionListType all = api.Collection.GetCollections.CallXml();

@@ -17,6 +17,9 @@ namespace Valmetro.VelriVan.Tests
 				ConfigurationPropertyListType properties = api.Configuration.Properties.GetProperties.CallXml();
 				Assert.Equal(2, properties.hits);
 				Assert.Equal("/solr", properties.configurationProperty.Single(p => p.key == "solrPath").value);
+				AuditLogType puts = api.Log.GetContent.Method("PUT").CallXml();
+				Assert.Equal(2, puts.hits);
+				Assert.All(puts.entry, e => Assert.Equal("configuration/properties", e.field.Single(f => f.key == "path").value));
 				var e = Assert.Throws<NotFoundException>(() => api.Configuration.Properties.Key("noSuchKey").GetProperty.CallXml());
 				Assert.Equal("noSuchKey", e.Id);
 

@@ -23,5 +23,19 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Throws<NotAuthorizedException>(() => new ValmetroResource(standIn.Url).AuthenticateToken("forged").Version.GetXml.CallXml());
 			}
 		}
+
+		[Fact]
+		public void AFreshServerAnswersEmptyLists()
+		{
+			using (var standIn = new StandIn())
+			{
+				var api = standIn.Api;
+				ItemListType items = api.Item.SearchGET.CallXml();
+				Assert.Equal(0, items.hits);
+				Assert.Null(items.item);
+				Assert.Equal(0, api.Collection.GetCollections.CallXml().hits);
+				Assert.Equal("0", api.Library.GetLibraries.CallXml().hits);
+			}
+		}
 	}
 }

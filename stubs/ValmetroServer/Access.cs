@@ -1,0 +1,32 @@
+// A stand-in for the Valmetro server: the rules of access control.
+using System;
+using System.Linq;
+
+namespace Valmetro.StandIn
+{
+	public partial class ValmetroServer
+	{
+		// The permissions, from the lowest.
+		private static readonly string[] Permissions = { "NONE", "READ", "WRITE", "ALL" };
+
+		private void AddAccessRules()
+		{
+			// The merged access of a user to an item: the highest permission of the entries that name the user or its groups.
+			Route("GET", "item/(?<id>[^/]+)/merged-access", (call, match) =>
+			{
+				string item = "item/" + match.Groups["id"].Value;
+				if (Stored(item) == null)
+				{
+					return NotFound(item);
+				}
+				string user = call.Param("username") ?? Admin;
+				var groups = store.Keys.Where(k => k.StartsWith("group/") && k.EndsWith("/user/" + user) && k.Split('/').Length == 4).Select(k => k.Split('/')[1]).ToList();
+				int permission = Children(item + "/access").Select(c => c.Value)
+					.Where(a => (string)a.Element(Ns + "user") == user || groups.Contains((string)a.Element(Ns + "group")))
+					.Select(a => Array.IndexOf(Permissions, (string)a.Element(Ns + "permission"))).DefaultIfEmpty(0).Max();
+				return Xml(Element("AccessControlMergedDocument", Element("user", user), Element("item", match.Groups["id"].Value),
+					Element("permission", Permissions[permission])));
+			});
+		}
+	}
+}
