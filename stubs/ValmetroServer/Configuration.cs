@@ -34,6 +34,13 @@ namespace Valmetro.StandIn
 				return Xml(Uris(ids));
 			});
 
+			// The resource types: those that resources are stored under.
+			Route("GET", "resource", (call, match) =>
+			{
+				var types = UriList(call.Path).Elements(Ns + "uri").Select(u => u.Value).ToList();
+				return Xml(Element("ResourceTypeListDocument", Element("hits", types.Count), types.Select(t => Element("resourceType", t))));
+			});
+
 			// The license: the server and the user it is licensed to.
 			Route("GET", "license", (call, match) =>
 				Text("Valmetro stand-in " + typeof(ValmetroServer).Assembly.GetName().Version + " licensed to " + Admin));

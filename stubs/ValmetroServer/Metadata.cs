@@ -35,6 +35,12 @@ namespace Valmetro.StandIn
 				}
 				return Xml(MetadataList(item));
 			});
+			// The documents: their names.
+			Route("GET", "document", (call, match) =>
+			{
+				var names = Children(call.Path).Select(c => c.Key).ToList();
+				return Xml(Element("DocumentListDocument", Element("hits", names.Count), names.Select(n => Element("document", n))));
+			});
 			// A field group: its name and the stored fields that were added to it.
 			Route("GET", "metadata-field/field-group/(?<group>[^/]+)", (call, match) =>
 			{

@@ -7,6 +7,8 @@ namespace Valmetro.StandIn
 	{
 		private void AddNotificationsRules()
 		{
+			ListAt("external-id", "ExternalIdentifierNamespace");
+
 			// A new notification is stored under its resource's notification/ and answered by its id as a URIListDocument.
 			Route("POST", "(?:.+/)?notification", (call, match) =>
 			{

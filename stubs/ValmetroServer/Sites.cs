@@ -7,9 +7,10 @@ namespace Valmetro.StandIn
 	{
 		private void AddSiteRules()
 		{
-			// The sites and the projections as URIs: the names stored below them.
+			// The sites, the projections and the auto-projection rules as URIs: the names stored below them.
 			Route("GET", "site", (call, match) => Xml(UriList("site")));
 			Route("GET", "projection", (call, match) => Xml(UriList("projection")));
+			Route("GET", "auto-projection", (call, match) => Xml(UriList("auto-projection")));
 
 			// A relation between two stored items, kept under relation/.
 			Route("POST", "item/(?<id>[^/]+)/relation/(?<id2>[^/]+)", (call, match) =>

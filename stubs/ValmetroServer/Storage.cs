@@ -1,4 +1,5 @@
 // A stand-in for the Valmetro server: the rules of storage.
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -10,6 +11,10 @@ namespace Valmetro.StandIn
 		{
 			// The quota rules that limit the use of storage.
 			ListAt("quota", "QuotaRule");
+
+			// The storage rules of the shape tags; at the top level, every storage rule stored.
+			Route("GET", "shape-tag/storage-rule", (call, match) => Xml(Rules(Children(call.Path).Select(c => c.Value))));
+			Route("GET", "storage-rule", (call, match) => Xml(Rules(store.Values.OfType<XElement>().Where(d => d.Name == Ns + "StorageRuleDocument"))));
 
 			// One metadata field of a storage, as text.
 			Route("GET", "storage/(?<id>[^/]+)/metadata/(?<key>[^/]+)", (call, match) =>
@@ -28,6 +33,13 @@ namespace Valmetro.StandIn
 				Put(path + "/data", call.Body);
 				return Xml(file);
 			});
+		}
+
+		private static XElement Rules(IEnumerable<XElement> rules)
+		{
+			var list = List("StorageRule", rules);
+			list.Name = Ns + "StorageRulesDocument";
+			return list;
 		}
 	}
 }

@@ -21,11 +21,11 @@ namespace Valmetro.StandIn
 		internal static readonly XNamespace Ns = "http://xml.valmetro.com/schema/valmetro";
 
 		// The last path segments that start a job when they are POSTed or PUT.
-		private static readonly HashSet<string> Actions = new HashSet<string> { "transcode", "thumbnail", "export", "import", "raw", "analyze" };
+		private static readonly HashSet<string> Actions = new HashSet<string> { "transcode", "thumbnail", "export", "import", "raw", "analyze", "render", "conform" };
 
 		// The paths that stand for a list named after their last segment (metadata-field -> MetadataFieldListDocument).
 		private static readonly string[] Lists = { "item", "collection", "storage", "job", "user", "group", "metadata-field",
-			"export-location", "transfer", "task-group", "task-definition", "item/site-rule", "document" };
+			"export-location", "transfer", "task-group", "task-definition", "item/site-rule" };
 
 		private readonly HttpListener listener = new HttpListener();
 		private readonly string credentials;

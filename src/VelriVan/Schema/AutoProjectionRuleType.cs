@@ -10,5 +10,27 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("AutoProjectionRuleDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class AutoProjectionRuleType {
+        
+        private string nameField;
+        
+        private string projectionField;
+        
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        public string projection {
+            get {
+                return this.projectionField;
+            }
+            set {
+                this.projectionField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("ExternalIdentifierNamespaceListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class ExternalIdentifierNamespaceListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private ExternalIdentifierNamespaceType[] externalIdentifierNamespaceField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("externalIdentifierNamespace")]
+        public ExternalIdentifierNamespaceType[] externalIdentifierNamespace {
+            get {
+                return this.externalIdentifierNamespaceField;
+            }
+            set {
+                this.externalIdentifierNamespaceField = value;
+            }
+        }
     }
 }

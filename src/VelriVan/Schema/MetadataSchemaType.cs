@@ -10,5 +10,17 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("MetadataSchemaDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class MetadataSchemaType {
+        
+        private MetadataSchemaGroupType[] groupField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("group")]
+        public MetadataSchemaGroupType[] group {
+            get {
+                return this.groupField;
+            }
+            set {
+                this.groupField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,17 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("StorageRuleDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class StorageRuleType {
+        
+        private string[] storageField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("storage")]
+        public string[] storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("StorageRulesDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class StorageRulesType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private StorageRuleType[] storageRuleField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("storageRule")]
+        public StorageRuleType[] storageRule {
+            get {
+                return this.storageRuleField;
+            }
+            set {
+                this.storageRuleField = value;
+            }
+        }
     }
 }
