@@ -20,7 +20,7 @@ namespace Valmetro.StandIn
 					return NotFound(item);
 				}
 				string user = call.Param("username") ?? Admin;
-				var groups = store.Keys.Where(k => k.StartsWith("group/") && k.EndsWith("/user/" + user) && k.Split('/').Length == 4).Select(k => k.Split('/')[1]).ToList();
+				var groups = GroupsOf(user);
 				int permission = Children(item + "/access").Select(c => c.Value)
 					.Where(a => (string)a.Element(Ns + "user") == user || groups.Contains((string)a.Element(Ns + "group")))
 					.Select(a => Array.IndexOf(Permissions, (string)a.Element(Ns + "permission"))).DefaultIfEmpty(0).Max();

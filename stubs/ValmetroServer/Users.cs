@@ -1,4 +1,5 @@
 // A stand-in for the Valmetro server: the rules of users and groups.
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Valmetro.StandIn
@@ -26,9 +27,14 @@ namespace Valmetro.StandIn
 				{
 					return NotFound(user);
 				}
-				return Xml(List("Group", store.Keys.Where(k => k.StartsWith("group/") && k.EndsWith("/" + user) && k.Split('/').Length == 4)
-					.Select(k => Stored(k.Substring(0, k.Length - user.Length - 1))).Where(g => g != null)));
+				return Xml(List("Group", GroupsOf(match.Groups["user"].Value).Select(g => Stored("group/" + g)).Where(g => g != null)));
 			});
+		}
+
+		// The names of the groups that a user was added to: the groups that hold group/{name}/user/{user}.
+		internal List<string> GroupsOf(string user)
+		{
+			return store.Keys.Where(k => k.StartsWith("group/") && k.EndsWith("/user/" + user) && k.Split('/').Length == 4).Select(k => k.Split('/')[1]).ToList();
 		}
 	}
 }
