@@ -12,6 +12,9 @@ namespace Valmetro.StandIn
 			ListAt("configuration/properties", "ConfigurationProperty");
 			ListAt("configuration/job-pool", "JobPool");
 
+			// The configuration areas that are set.
+			Route("GET", "configuration", (call, match) => Xml(UriList("configuration")));
+
 			// A configuration property, kept under its key.
 			Route("PUT", "configuration/properties", (call, match) =>
 			{

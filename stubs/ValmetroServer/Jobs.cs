@@ -37,6 +37,9 @@ namespace Valmetro.StandIn
 				job.SetElementValue(Ns + "status", "ABORTED");
 				return Empty();
 			});
+			// The problems of all jobs.
+			Route("GET", "job/problem", (call, match) =>
+				Xml(Element("JobProblemListDocument", Element("hits", Children("job").Sum(j => Children("job/" + j.Key + "/problem").Count())))));
 			// The problems stored below a job.
 			Route("GET", "job/(?<id>[^/]+)/problem", (call, match) =>
 			{

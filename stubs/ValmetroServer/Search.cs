@@ -10,8 +10,24 @@ namespace Valmetro.StandIn
 	{
 		private void AddSearchRules()
 		{
-			Route("PUT", "search", (call, match) => Found("SearchResultDocument", call.Document()));
-			Route("PUT", "item", (call, match) => Found("ItemListDocument", call.Document()));
+			// Browse: every stored item. A search: the stored items, or collections, that match it.
+			Route("GET", "search", (call, match) => Found("SearchResultDocument", "item", Items(), Fields, Element("ItemSearchDocument")));
+			Route("PUT", "search", (call, match) => Found("SearchResultDocument", "item", Items(), Fields, Saved(call, "item")));
+			Route("PUT", "item", (call, match) => Found("ItemListDocument", "item", Items(), Fields, Saved(call, "item")));
+			Route("PUT", "collection", (call, match) => Found("CollectionListDocument", "collection", Children("collection").Select(c => c.Value),
+				c => c.Elements().Select(e => new KeyValuePair<string, string>(e.Name.LocalName, e.Value)), Saved(call, "collection")));
+			// The searches kept with save=true.
+			Route("GET", "(?:item|collection)/history", (call, match) =>
+			{
+				var searches = Children(call.Path).Select(c => new XElement(Ns + "search", c.Value.Nodes())).ToList();
+				return Xml(Element("SearchHistoryListDocument", Element("hits", searches.Count), searches));
+			});
+			// The files stored on the storages and the shapes of the items: all of them, as a file or shape search has no field.
+			foreach (var method in new[] { "GET", "PUT" })
+			{
+				Route(method, "search/file", (call, match) => Xml(List("File", Documents("storage/", "FileDocument").Select(d => d.Value))));
+				Route(method, "search/shape", (call, match) => Xml(List("Shape", Documents("item/", "ShapeDocument").Select(d => d.Value))));
+			}
 			// The values of the stored items' fields (of the field asked, if any) that start with the text.
 			Route("PUT", "search/autocomplete", (call, match) =>
 			{
@@ -24,12 +40,23 @@ namespace Valmetro.StandIn
 			});
 		}
 
-		// The stored items whose metadata has every field of the search with its value.
-		private Answer Found(string root, XElement search)
+		// The documents whose fields hold every field of the search with its value, as entries of a list document.
+		private static Answer Found(string root, string entry, IEnumerable<XElement> documents, Func<XElement, IEnumerable<KeyValuePair<string, string>>> fields, XElement search)
 		{
 			var wanted = search.Elements(Ns + "field").Select(f => new KeyValuePair<string, string>((string)f.Element(Ns + "key"), (string)f.Element(Ns + "value"))).ToList();
-			var items = Items().Where(i => wanted.All(w => Fields(i).Contains(w))).ToList();
-			return Xml(Element(root, Element("hits", items.Count), items.Select(i => new XElement(Ns + "item", i.Nodes()))));
+			var found = documents.Where(d => wanted.All(w => fields(d).Contains(w))).ToList();
+			return Xml(Element(root, Element("hits", found.Count), found.Select(d => new XElement(Ns + entry, d.Nodes()))));
+		}
+
+		// The search sent; kept in the history of items or collections when it is sent with save=true.
+		private XElement Saved(Call call, string type)
+		{
+			var search = call.Document();
+			if (string.Equals(call.Param("save"), "true", StringComparison.OrdinalIgnoreCase))
+			{
+				Put(type + "/history/" + NewId(), search);
+			}
+			return search;
 		}
 
 		private IEnumerable<XElement> Items()

@@ -11,6 +11,24 @@ namespace Valmetro.StandIn
 			Route("GET", "site", (call, match) => Xml(UriList("site")));
 			Route("GET", "projection", (call, match) => Xml(UriList("projection")));
 			Route("GET", "auto-projection", (call, match) => Xml(UriList("auto-projection")));
+			// An auto-projection rule disabled is marked so below it, until it is enabled again or deleted.
+			Route("PUT", "auto-projection/(?<name>[^/]+)/(?<state>enable|disable)", (call, match) =>
+			{
+				string rule = "auto-projection/" + match.Groups["name"].Value;
+				if (Stored(rule) == null)
+				{
+					return NotFound(rule);
+				}
+				Remove(rule + "/disable");
+				if (match.Groups["state"].Value == "disable")
+				{
+					Put(rule + "/disable", "");
+				}
+				return Empty();
+			});
+			// The names of the rules disabled, or of the others.
+			Route("GET", "auto-projection/(?<state>enable|disable)", (call, match) =>
+				Xml(Uris(Children("auto-projection").Select(c => c.Key).Where(n => Exists("auto-projection/" + n + "/disable") == (match.Groups["state"].Value == "disable")))));
 
 			// A relation between two stored items, kept under relation/.
 			Route("POST", "item/(?<id>[^/]+)/relation/(?<id2>[^/]+)", (call, match) =>

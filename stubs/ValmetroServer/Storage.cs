@@ -14,7 +14,7 @@ namespace Valmetro.StandIn
 
 			// The storage rules of the shape tags; at the top level, every storage rule stored.
 			Route("GET", "shape-tag/storage-rule", (call, match) => Xml(Rules(Children(call.Path).Select(c => c.Value))));
-			Route("GET", "storage-rule", (call, match) => Xml(Rules(store.Values.OfType<XElement>().Where(d => d.Name == Ns + "StorageRuleDocument"))));
+			Route("GET", "storage-rule", (call, match) => Xml(Rules(Documents("", "StorageRuleDocument").Select(d => d.Value))));
 
 			// One metadata field of a storage, as text.
 			Route("GET", "storage/(?<id>[^/]+)/metadata/(?<key>[^/]+)", (call, match) =>

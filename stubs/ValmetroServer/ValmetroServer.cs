@@ -62,6 +62,9 @@ namespace Valmetro.StandIn
 			AddSiteRules();
 			AddConfigurationRules();
 			AddAccessRules();
+			AddServiceRules();
+			AddLogRules();
+			AddServerRules();
 		}
 
 		internal string Admin { get; private set; }
@@ -127,13 +130,16 @@ namespace Valmetro.StandIn
 
 		private Answer Handle(Call call)
 		{
-			string auth = call.Header("Authorization");
+			// The scheme's name is compared without regard to case, as HTTP has it.
+			string auth = call.Header("Authorization") ?? "";
+			int space = auth.IndexOf(' ');
+			auth = space < 0 ? auth : auth.Substring(0, space).ToLowerInvariant() + auth.Substring(space);
 			string user;
 			if (auth == credentials)
 			{
 				user = Admin;
 			}
-			else if (auth == null || !auth.StartsWith("token ") || !tokens.TryGetValue(auth.Substring(6), out user))
+			else if (!auth.StartsWith("token ") || !tokens.TryGetValue(auth.Substring(6), out user))
 			{
 				return Error(401, "notAuthorized", Element("message", "Unknown user or wrong password"));
 			}
@@ -266,6 +272,13 @@ namespace Valmetro.StandIn
 			string prefix = path + "/";
 			return store.Where(e => e.Key.StartsWith(prefix) && e.Key.IndexOf('/', prefix.Length) < 0 && e.Value is XElement)
 				.Select(e => new KeyValuePair<string, XElement>(e.Key.Substring(prefix.Length), (XElement)e.Value)).ToList();
+		}
+
+		// The documents of the given root name stored anywhere below a path prefix ("" for all), by their path.
+		internal List<KeyValuePair<string, XElement>> Documents(string prefix, string root)
+		{
+			return store.Where(e => e.Key.StartsWith(prefix) && e.Value is XElement && ((XElement)e.Value).Name.LocalName == root)
+				.Select(e => new KeyValuePair<string, XElement>(e.Key, (XElement)e.Value)).ToList();
 		}
 
 		internal bool Exists(string path)

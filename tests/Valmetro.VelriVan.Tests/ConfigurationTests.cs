@@ -25,6 +25,7 @@ namespace Valmetro.VelriVan.Tests
 
 				api.Configuration.JobPool.SetJobPoolList.CallVoid(new JobPoolListType { priority = new[] { "HIGH", "LOW" } });
 				Assert.Equal(new[] { "HIGH", "LOW" }, api.Configuration.JobPool.GetJobPoolList.CallXml().priority);
+				Assert.Equal(new[] { "job-pool", "properties" }, api.Configuration.GetConfigurations.CallXml().uri);
 
 				var definitions = new TaskDefinitionListType { taskDefinition = new[]
 				{
@@ -42,6 +43,7 @@ namespace Valmetro.VelriVan.Tests
 
 				Assert.Contains("licensed to admin", api.License.GetLicense.CallText());
 				Assert.Equal(0, api.ScheduledRequest.GetScheduledRequests.CallXml().hits);
+				Assert.Equal(0, api.Job.Problem.GetActiveProblems.CallXml().hits);
 				Assert.Equal("FINISHED", api.Reindex.Index("item").PutReindexing.Priority(5).CallXml().status);
 				Assert.Equal(5, api.Reindex.Index("item").GetReindexing.CallXml().priority);
 				Assert.Throws<NotFoundException>(() => api.Reindex.Index("collection").GetReindexing.CallXml());

@@ -25,6 +25,9 @@ namespace Valmetro.VelriVan.Tests
 				api.AutoProjection.Name("mods").AddRule.CallVoid(new AutoProjectionRuleType { name = "mods", projection = "mods-v3" });
 				Assert.Equal(new[] { "dublin-core", "mods" }, api.AutoProjection.GetRuleNames.CallXml().uri);
 				Assert.Equal("mods-v3", api.AutoProjection.Name("mods").GetRule.CallXml().projection);
+				api.AutoProjection.Name("mods").Disable.DisableRule.CallVoid();
+				Assert.Equal(new[] { "mods" }, api.AutoProjection.Disable.GetDisabledRules.CallXml().uri);
+				Assert.Equal(new[] { "dublin-core" }, api.AutoProjection.Enable.GetEnabledRules.CallXml().uri);
 				api.AutoProjection.Name("mods").DeleteRule.CallVoid();
 				var e = Assert.Throws<NotFoundException>(() => api.AutoProjection.Name("mods").GetRule.CallXml());
 				Assert.Equal("mods", e.Id);

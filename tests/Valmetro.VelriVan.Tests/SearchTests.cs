@@ -12,7 +12,7 @@ namespace Valmetro.VelriVan.Tests
 		}
 
 		[Fact]
-		public void SearchesItemsByTitleAndAutocompletes()
+		public void SearchesItemsByTitleBrowsesSavesSearchesAndAutocompletes()
 		{
 			using (var standIn = new StandIn())
 			{
@@ -25,6 +25,15 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(train.id, found.item.Single().id);
 				Assert.Equal(sunrise.id, api.Item.Search.CallXml(ByTitle("Sunrise over the bay")).item.Single().id);
 				Assert.Equal(0, api.Search.DoSearch.CallXml(ByTitle("Nowhere")).hits);
+
+				Assert.Equal(new[] { sunrise.id, train.id }, api.Search.Browse.CallXml().item.Select(i => i.id));
+				api.Item.Search.Save(true).CallXml(ByTitle("Night train"));
+				Assert.Equal("Night train", api.Item.History.GetSearchHistory.CallXml().search.Single().field.Single().value);
+				Assert.Equal(0, api.Collection.History.GetSearchHistory.CallXml().hits);
+
+				api.ShapeTag.TagName("web").CreateShapeTag.CallVoid(new TranscodePresetType { name = "web", format = "mp4" });
+				api.Item.Id(train.id).Transcode.StartTranscode.Tag("web").CallXml();
+				Assert.Equal(api.Item.Id(train.id).Shape.GetShapes.CallXml().uri, api.Search.Shape.SearchShapes.CallXml(new ShapeSearchType()).shape.Select(s => s.id));
 
 				AutocompleteResponseType suggested = api.Search.Autocomplete.Autocomplete.CallXml(new AutocompleteRequestType { text = "sun", field = "title" });
 				Assert.Equal(new[] { "Sunrise over the bay" }, suggested.suggestion);

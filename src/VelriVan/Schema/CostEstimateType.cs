@@ -10,5 +10,27 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("CostEstimateDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class CostEstimateType {
+        
+        private string idField;
+        
+        private string pathField;
+        
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("SearchHistoryListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class SearchHistoryListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private ItemSearchType[] searchField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("search")]
+        public ItemSearchType[] search {
+            get {
+                return this.searchField;
+            }
+            set {
+                this.searchField = value;
+            }
+        }
     }
 }

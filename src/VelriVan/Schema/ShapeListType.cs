@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("ShapeListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class ShapeListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private ShapeType[] shapeField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("shape")]
+        public ShapeType[] shape {
+            get {
+                return this.shapeField;
+            }
+            set {
+                this.shapeField = value;
+            }
+        }
     }
 }

@@ -43,5 +43,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("ValmetroServiceListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class ValmetroServiceListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private KeyValuePairType[] serviceField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("service")]
+        public KeyValuePairType[] service {
+            get {
+                return this.serviceField;
+            }
+            set {
+                this.serviceField = value;
+            }
+        }
     }
 }
