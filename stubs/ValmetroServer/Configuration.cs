@@ -40,7 +40,7 @@ namespace Valmetro.StandIn
 			// The resource types: those that resources are stored under.
 			Route("GET", "resource", (call, match) =>
 			{
-				var types = UriList(call.Path).Elements(Ns + "uri").Select(u => u.Value).ToList();
+				var types = Names(call.Path);
 				return Xml(Element("ResourceTypeListDocument", Element("hits", types.Count), types.Select(t => Element("resourceType", t))));
 			});
 

@@ -49,7 +49,7 @@ namespace Valmetro.StandIn
 					return NotFound(call.Path);
 				}
 				var group = Element("MetadataFieldGroupDocument", Element("name", match.Groups["group"].Value));
-				foreach (var name in store.Keys.Where(k => k.StartsWith(call.Path + "/")).Select(k => k.Substring(call.Path.Length + 1)))
+				foreach (var name in Names(call.Path))
 				{
 					var field = Stored("metadata-field/" + name);
 					if (field != null)

@@ -26,7 +26,7 @@ namespace Valmetro.StandIn
 				{
 					return NotFound(item);
 				}
-				var ids = store.Keys.Where(k => k.StartsWith(call.Path + "/")).Select(k => k.Substring(call.Path.Length + 1)).ToList();
+				var ids = Names(call.Path);
 				return Xml(Element("ExternalIdentifierListDocument", Element("hits", ids.Count), ids.Select(i => Element("externalId", i))));
 			});
 		}

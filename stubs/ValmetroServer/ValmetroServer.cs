@@ -262,8 +262,14 @@ namespace Valmetro.StandIn
 		// A URIListDocument of the names stored below a path.
 		internal XElement UriList(string path)
 		{
+			return Uris(Names(path));
+		}
+
+		// The names stored below a path: the next segment of each path stored under it.
+		internal List<string> Names(string path)
+		{
 			string prefix = path + "/";
-			return Uris(store.Keys.Where(k => k.StartsWith(prefix)).Select(k => k.Substring(prefix.Length).Split('/')[0]).Distinct());
+			return store.Keys.Where(k => k.StartsWith(prefix)).Select(k => k.Substring(prefix.Length).Split('/')[0]).Distinct().ToList();
 		}
 
 		// The documents stored directly below a path, by their last path segment.
