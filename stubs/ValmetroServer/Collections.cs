@@ -23,6 +23,8 @@ namespace Valmetro.StandIn
 				Put("collection/" + collection.Element(Ns + "id").Value, collection);
 				return Xml(collection);
 			});
+			// A reindex of the collections, as reindex/collection does.
+			Route("PUT", "collection/re-index", (call, match) => Xml(Reindex(call, "collection")));
 			// An update replaces the elements it carries and keeps the others (the id, the contents).
 			Route("PUT", "collection/(?<id>[^/]+)", (call, match) =>
 			{

@@ -48,17 +48,8 @@ namespace Valmetro.StandIn
 			Route("GET", "license", (call, match) =>
 				Text("Valmetro stand-in " + typeof(ValmetroServer).Assembly.GetName().Version + " licensed to " + Admin));
 
-			// A reindex of an index: kept with the status and priority asked, FINISHED unless a status was given.
-			Route("PUT", "reindex/(?<index>[^/]+)", (call, match) =>
-			{
-				var reindex = Element("ReindexRequestDocument", Element("index", match.Groups["index"].Value), Element("status", call.Param("status") ?? "FINISHED"));
-				if (call.Param("priority") != null)
-				{
-					reindex.Add(Element("priority", call.Param("priority")));
-				}
-				Put(call.Path, reindex);
-				return Xml(reindex);
-			});
+			// A reindex of an index.
+			Route("PUT", "reindex/(?<index>[^/]+)", (call, match) => Xml(Reindex(call, match.Groups["index"].Value)));
 
 			// The scheduled requests stored, none at start.
 			Route("GET", "scheduled-request", (call, match) =>
@@ -87,6 +78,18 @@ namespace Valmetro.StandIn
 				}
 				return Xml(document);
 			});
+		}
+
+		// A reindex of an index: kept with the status and priority asked, FINISHED unless a status was given.
+		private XElement Reindex(Call call, string index)
+		{
+			var reindex = Element("ReindexRequestDocument", Element("index", index), Element("status", call.Param("status") ?? "FINISHED"));
+			if (call.Param("priority") != null)
+			{
+				reindex.Add(Element("priority", call.Param("priority")));
+			}
+			Put("reindex/" + index, reindex);
+			return reindex;
 		}
 
 		// Whether a log entry has the value asked for a field; any value when none is asked.

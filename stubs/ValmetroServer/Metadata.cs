@@ -41,24 +41,28 @@ namespace Valmetro.StandIn
 				var names = Children(call.Path).Select(c => c.Key).ToList();
 				return Xml(Element("DocumentListDocument", Element("hits", names.Count), names.Select(n => Element("document", n))));
 			});
-			// A field group: its name and the stored fields that were added to it.
+			// A field group: its name and the stored fields that were added to it. The groups: each of them so.
 			Route("GET", "metadata-field/field-group/(?<group>[^/]+)", (call, match) =>
+				Exists(call.Path) ? Xml(FieldGroup(match.Groups["group"].Value, "MetadataFieldGroupDocument")) : NotFound(call.Path));
+			Route("GET", "metadata-field/field-group", (call, match) =>
 			{
-				if (!Exists(call.Path))
-				{
-					return NotFound(call.Path);
-				}
-				var group = Element("MetadataFieldGroupDocument", Element("name", match.Groups["group"].Value));
-				foreach (var name in Names(call.Path))
-				{
-					var field = Stored("metadata-field/" + name);
-					if (field != null)
-					{
-						group.Add(new XElement(Ns + "field", field.Nodes()));
-					}
-				}
-				return Xml(group);
+				var groups = Names(call.Path).Select(g => FieldGroup(g, "group")).ToList();
+				return Xml(Element("MetadataFieldGroupListDocument", Element("hits", groups.Count), groups));
 			});
+		}
+
+		private XElement FieldGroup(string name, string root)
+		{
+			var group = Element(root, Element("name", name));
+			foreach (var field in Names("metadata-field/field-group/" + name))
+			{
+				var stored = Stored("metadata-field/" + field);
+				if (stored != null)
+				{
+					group.Add(new XElement(Ns + "field", stored.Nodes()));
+				}
+			}
+			return group;
 		}
 
 		private static XElement MetadataList(XElement item)

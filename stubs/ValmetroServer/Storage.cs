@@ -9,13 +9,18 @@ namespace Valmetro.StandIn
 	{
 		private void AddStorageRules()
 		{
-			// The quota rules that limit the use of storage.
+			// The quota rules that limit the use of storage, the files that can be imported, the auto-import rules and the import access.
 			ListAt("quota", "QuotaRule");
+			ListAt("storage/importable", "ImportableFile");
+			ListAt("storage/auto-import", "AutoImportRule");
+			ListAt("import/access", "ImportAccessControl");
 
 			// The storage rules of the shape tags; at the top level, every storage rule stored.
 			Route("GET", "shape-tag/storage-rule", (call, match) => Xml(Rules(Children(call.Path).Select(c => c.Value))));
 			Route("GET", "storage-rule", (call, match) => Xml(Rules(Documents("", "StorageRuleDocument").Select(d => d.Value))));
 
+			// The files of every storage.
+			Route("GET", "storage/file", (call, match) => Xml(List("File", Documents("storage/", "FileDocument").Select(d => d.Value))));
 			// One metadata field of a storage, as text.
 			Route("GET", "storage/(?<id>[^/]+)/metadata/(?<key>[^/]+)", (call, match) =>
 			{

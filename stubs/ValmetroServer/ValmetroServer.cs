@@ -24,7 +24,8 @@ namespace Valmetro.StandIn
 
 		// The paths that stand for a list named after their last segment (metadata-field -> MetadataFieldListDocument).
 		private static readonly string[] Lists = { "item", "collection", "storage", "job", "user", "group", "metadata-field",
-			"export-location", "transfer", "task-group", "task-definition", "item/site-rule" };
+			"export-location", "transfer", "task-group", "task-definition", "item/site-rule", "group/site-rule", "library/site-rule",
+			"user/site-rule", "collection/site-rule", "storage/storage-group" };
 
 		private readonly HttpListener listener = new HttpListener();
 		private readonly string credentials;

@@ -47,6 +47,8 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal("FINISHED", api.Reindex.Index("item").PutReindexing.Priority(5).CallXml().status);
 				Assert.Equal(5, api.Reindex.Index("item").GetReindexing.CallXml().priority);
 				Assert.Throws<NotFoundException>(() => api.Reindex.Index("collection").GetReindexing.CallXml());
+				api.Collection.ReIndex.ReIndex.CallText();
+				Assert.Equal("FINISHED", api.Reindex.Index("collection").GetReindexing.CallXml().status);
 
 				SelfTestType selftest = api.Selftest.Get.Exclude("listener").CallXml();
 				Assert.StartsWith("ok", selftest.test.Single(t => t.key == "store").value);

@@ -35,6 +35,14 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Null(items.item);
 				Assert.Equal(0, api.Collection.GetCollections.CallXml().hits);
 				Assert.Equal("0", api.Library.GetLibraries.CallXml().hits);
+				Assert.Equal(0, api.Group.SiteRule.GetSiteRules.CallXml().hits);
+				Assert.Equal(0, api.Library.SiteRule.GetSiteRules.CallXml().hits);
+				Assert.Equal(0, api.User.SiteRule.GetSiteRules.CallXml().hits);
+				Assert.Equal(0, api.Collection.SiteRule.GetSiteRules.CallXml().hits);
+				Assert.NotNull(api.Storage.Group.GetStorageGroups.CallXml());
+				Assert.NotNull(api.Storage.Importable.GetImportableFiles.CallXml());
+				Assert.NotNull(api.Storage.AutoImport.GetAutoImportRules.CallXml());
+				Assert.NotNull(api.Import.Access.GetAccessControlList.CallXml());
 			}
 		}
 	}

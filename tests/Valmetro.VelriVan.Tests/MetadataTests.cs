@@ -44,6 +44,10 @@ namespace Valmetro.VelriVan.Tests
 				MetadataFieldGroupType clip = group.GetContent.CallXml();
 				Assert.Equal("clip", clip.name);
 				Assert.Equal("integer", clip.field.Single().type);
+				api.MetadataField.FieldGroup.GroupName("news").CreateGroup.CallVoid();
+				MetadataFieldGroupListType groups = api.MetadataField.FieldGroup.GetGroups.CallXml();
+				Assert.Equal(new[] { "clip", "news" }, groups.group.Select(g => g.name));
+				Assert.Equal("duration", groups.group[0].field.Single().name);
 			}
 		}
 	}

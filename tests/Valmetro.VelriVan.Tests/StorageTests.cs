@@ -35,6 +35,8 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(2, files.hits);
 				Assert.Equal(new[] { a.id, b.id }.OrderBy(i => i), files.file.Select(f => f.id).OrderBy(i => i));
 				Assert.Equal(new[] { "one.mxf", "two.mxf" }, files.file.Select(f => f.path).OrderBy(p => p));
+				api.Storage.Id(second.id).File.CreateFile.CallXml(new FileType { path = "three.mxf" });
+				Assert.Equal(3, api.Storage.File.GetXml.CallXml().hits);
 
 				var bytes = Encoding.UTF8.GetBytes("raw bytes");
 				FileType uploaded = storage.File.Data.UploadRawFile.Path("a.txt").CallXml(bytes);
