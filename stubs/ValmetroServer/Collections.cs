@@ -56,6 +56,21 @@ namespace Valmetro.StandIn
 				}
 				return Empty();
 			});
+			// A reorder answers the stored collection.
+			Route("POST", "collection/(?<id>[^/]+)/order", (call, match) =>
+			{
+				var collection = Stored("collection/" + match.Groups["id"].Value);
+				return collection == null ? NotFound("collection/" + match.Groups["id"].Value) : Xml(collection);
+			});
+			// A project, sent or imported, becomes a new collection; a project version is kept below its collection.
+			Route("POST", "(?:collection|import)/project", (call, match) => Xml(Uris(new[] { Create("collection", "CollectionDocument") })));
+			Route("POST", "collection/(?<id>[^/]+)/version", (call, match) =>
+			{
+				string collection = "collection/" + match.Groups["id"].Value;
+				return Stored(collection) == null ? NotFound(collection) : Xml(Uris(new[] { Create(call.Path, "ProjectVersionDocument") }));
+			});
+			// An inspection of a project: the essence mappings it was sent, as a project file.
+			Route("POST", "collection/project/inspect", (call, match) => Xml(Element("ProjectFileDocument", call.Document().Elements())));
 			// A library: the items it was given, listed by its id.
 			Route("POST", "library", (call, match) =>
 			{
@@ -65,6 +80,14 @@ namespace Valmetro.StandIn
 				return Xml(Uris(new[] { id }));
 			});
 			Route("GET", "library", (call, match) => Xml(UriList(call.Path)));
+		}
+
+		// A new document of the given root with a new id, kept below a path; its id.
+		internal string Create(string path, string root)
+		{
+			string id = NewId();
+			Put(path + "/" + id, Element(root, Element("id", id)));
+			return id;
 		}
 	}
 }

@@ -37,6 +37,19 @@ namespace Valmetro.StandIn
 				return Xml(Uris(ids));
 			});
 
+			// The task definitions stored for a job type; a POST also keeps the type as a custom job type.
+			foreach (var method in new[] { "GET", "POST" })
+			{
+				Route(method, "task-definition/jobtype/(?<type>[^/]+)", (call, match) =>
+				{
+					if (call.Method == "POST")
+					{
+						Put(call.Path, "");
+					}
+					return Xml(List("TaskDefinition", Children("task-definition").Select(c => c.Value).Where(d => (string)d.Element(Ns + "jobType") == match.Groups["type"].Value)));
+				});
+			}
+
 			// The resource types: those that resources are stored under.
 			Route("GET", "resource", (call, match) =>
 			{

@@ -19,6 +19,17 @@ namespace Valmetro.StandIn
 				Put("transfer/" + id, Element("TransferDocument", Element("id", id)));
 				return Xml(job);
 			});
+			// An NLE or sequence export of a stored item, of a sequence sent or of a collection's version: what it exports, and no job.
+			Route("POST", "(?:(?<type>item)/(?<id>[^/]+)/(?:nle-export|sequence/export)|sequence/export|(?<type>collection)/(?<id>[^/]+)/version/export)", (call, match) =>
+			{
+				string source = match.Groups["type"].Value + "/" + match.Groups["id"].Value;
+				if (match.Groups["type"].Success && Stored(source) == null)
+				{
+					return NotFound(source);
+				}
+				return Xml(Element("ExportResponseDocument", match.Groups["type"].Success ? Element(match.Groups["type"].Value, Element("id", match.Groups["id"].Value)) : null,
+					call.Document().Elements()));
+			});
 		}
 	}
 }

@@ -7,8 +7,8 @@ namespace Valmetro.StandIn
 	{
 		private void AddJobRules()
 		{
-			// The job types that the actions start.
-			Route("GET", "jobtype", (call, match) => Xml(Uris(Actions.Select(a => a.ToUpperInvariant()))));
+			// The job types that the actions start, and the custom ones.
+			Route("GET", "jobtype", (call, match) => Xml(Uris(Actions.Select(a => a.ToUpperInvariant()).Concat(Names("task-definition/jobtype")))));
 			// The state of a job, as text.
 			Route("GET", "job/[^/]+", (call, match) =>
 			{

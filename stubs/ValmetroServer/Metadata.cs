@@ -1,4 +1,5 @@
 // A stand-in for the Valmetro server: the rules of metadata.
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -35,6 +36,48 @@ namespace Valmetro.StandIn
 				}
 				return Xml(MetadataList(item));
 			});
+			// A metadata entry, or a list of them, kept below the metadata of a stored item or collection, which is answered.
+			Route("PUT", "(?<type>item|collection)/(?<id>[^/]+)/metadata/entry(?:/[^/]+)?", (call, match) =>
+			{
+				string owner = match.Groups["type"].Value + "/" + match.Groups["id"].Value;
+				var stored = Stored(owner);
+				if (stored == null)
+				{
+					return NotFound(owner);
+				}
+				Put(call.Path, call.Document());
+				var metadata = match.Groups["type"].Value == "item" ? stored.Element(Ns + "metadata") : Stored(owner + "/metadata");
+				return Xml(Element("MetadataDocument", metadata == null ? null : metadata.Elements(Ns + "field")));
+			});
+			// A lock of an item's metadata gets a new id and is kept below the item until it is deleted.
+			Route("POST", "item/(?<id>[^/]+)/metadata-lock", (call, match) =>
+			{
+				if (Stored("item/" + match.Groups["id"].Value) == null)
+				{
+					return NotFound("item/" + match.Groups["id"].Value);
+				}
+				string id = NewId();
+				var lockDocument = Element("MetadataLockDocument", Element("id", id));
+				Put(call.Path + "/" + id, lockDocument);
+				return Xml(lockDocument);
+			});
+			Route("GET", "item/(?<id>[^/]+)/metadata-lock", (call, match) =>
+				Stored("item/" + match.Groups["id"].Value) == null ? NotFound("item/" + match.Groups["id"].Value) : Xml(List("MetadataLock", Children(call.Path).Select(c => c.Value))));
+			// The allowed values of a stored field: the values stored for it.
+			foreach (var method in new[] { "GET", "POST" })
+			{
+				Route(method, "metadata-field/(?<name>[^/]+)/allowed-values", (call, match) =>
+				{
+					string field = "metadata-field/" + match.Groups["name"].Value;
+					if (Stored(field) == null)
+					{
+						return NotFound(field);
+					}
+					var values = Stored(field + "/values");
+					var all = values == null ? new List<string>() : values.Elements(Ns + "field").Select(f => (string)f.Element(Ns + "value")).ToList();
+					return Xml(Element("ConstraintValueListDocument", Element("hits", all.Count), all.Select(v => Element("value", v))));
+				});
+			}
 			// The documents: their names.
 			Route("GET", "document", (call, match) =>
 			{

@@ -14,8 +14,21 @@ namespace Valmetro.StandIn
 			Route("GET", "search", (call, match) => Found("SearchResultDocument", "item", Items(), Fields, Element("ItemSearchDocument")));
 			Route("PUT", "search", (call, match) => Found("SearchResultDocument", "item", Items(), Fields, Saved(call, "item")));
 			Route("PUT", "item", (call, match) => Found("ItemListDocument", "item", Items(), Fields, Saved(call, "item")));
-			Route("PUT", "collection", (call, match) => Found("CollectionListDocument", "collection", Children("collection").Select(c => c.Value),
-				c => c.Elements().Select(e => new KeyValuePair<string, string>(e.Name.LocalName, e.Value)), Saved(call, "collection")));
+			Route("PUT", "collection", (call, match) => Found("CollectionListDocument", "collection", Children("collection").Select(c => c.Value), Own, Saved(call, "collection")));
+			// The items of a collection that match the search.
+			Route("PUT", "collection/(?<id>[^/]+)/item", (call, match) =>
+			{
+				var collection = Stored("collection/" + match.Groups["id"].Value);
+				if (collection == null)
+				{
+					return NotFound("collection/" + match.Groups["id"].Value);
+				}
+				var items = collection.Elements(Ns + "item").Select(i => Stored("item/" + (string)i.Element(Ns + "id"))).Where(i => i != null);
+				return Found("ItemListDocument", "item", items, Fields, call.Document());
+			});
+			// The field groups whose own elements (their name) match the search.
+			Route("PUT", "metadata-field/field-group", (call, match) => Found("MetadataFieldResultDocument", "group",
+				Names(call.Path).Select(g => FieldGroup(g, "group")), Own, call.Document()));
 			// The searches kept with save=true.
 			Route("GET", "(?:item|collection)/history", (call, match) =>
 			{
@@ -62,6 +75,12 @@ namespace Valmetro.StandIn
 		private IEnumerable<XElement> Items()
 		{
 			return Children("item").Select(c => c.Value).Where(i => i.Name == Ns + "ItemDocument");
+		}
+
+		// The elements of a document, by name, as fields.
+		private static IEnumerable<KeyValuePair<string, string>> Own(XElement document)
+		{
+			return document.Elements().Select(e => new KeyValuePair<string, string>(e.Name.LocalName, e.Value));
 		}
 
 		private static IEnumerable<KeyValuePair<string, string>> Fields(XElement item)

@@ -1,4 +1,5 @@
 // A stand-in for the Valmetro server: the rules of storage.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
@@ -19,8 +20,51 @@ namespace Valmetro.StandIn
 			Route("GET", "shape-tag/storage-rule", (call, match) => Xml(Rules(Children(call.Path).Select(c => c.Value))));
 			Route("GET", "storage-rule", (call, match) => Xml(Rules(Documents("", "StorageRuleDocument").Select(d => d.Value))));
 
-			// The files of every storage.
+			// The files of every storage; one of them, on whichever storage holds it.
 			Route("GET", "storage/file", (call, match) => Xml(List("File", Documents("storage/", "FileDocument").Select(d => d.Value))));
+			Route("GET", "storage/file/(?<file>[^/]+)", (call, match) =>
+			{
+				string file = FileAt("", match.Groups["file"].Value);
+				return file == null ? NotFound(call.Path) : Xml(Stored(file));
+			});
+			// A file created from the path (or URI) asked, with no document, on a stored storage or on none.
+			Route("POST", "storage(?:/(?<id>[^/]+))?/file", (call, match) =>
+			{
+				string storage = match.Groups["id"].Success ? "storage/" + match.Groups["id"].Value : "storage";
+				if (call.Body.Length > 0)
+				{
+					return null;
+				}
+				if (match.Groups["id"].Success && Stored(storage) == null)
+				{
+					return NotFound(storage);
+				}
+				string id = NewId();
+				var file = Element("FileDocument", Element("id", id), Element("path", call.Param("path") ?? id), call.Param("uri") == null ? null : Element("uri", call.Param("uri")));
+				Put(storage + "/file/" + id, file);
+				return Xml(file);
+			});
+			// Bytes uploaded into a stored file, or its new path: the file. An asset map imported from one: a job, as the actions record it.
+			Route("POST", "storage(?:/(?<id>[^/]+))?/file/(?<file>path/[^/]+|uri/[^/]+|[^/]+)/(?<what>data|path|import/assetmap)", (call, match) =>
+			{
+				string file = FileAt(match.Groups["id"].Value, match.Groups["file"].Value);
+				if (file == null)
+				{
+					return NotFound("file/" + match.Groups["file"].Value);
+				}
+				switch (match.Groups["what"].Value)
+				{
+					case "data":
+						Put(file + "/data", call.Body);
+						break;
+					case "path":
+						Stored(file).SetElementValue(Ns + "path", call.Param("path"));
+						break;
+					default:
+						return null;
+				}
+				return Xml(Stored(file));
+			});
 			// One metadata field of a storage, as text.
 			Route("GET", "storage/(?<id>[^/]+)/metadata/(?<key>[^/]+)", (call, match) =>
 			{
@@ -38,6 +82,16 @@ namespace Valmetro.StandIn
 				Put(path + "/data", call.Body);
 				return Xml(file);
 			});
+		}
+
+		// The stored file that a request names, by id or URI, by path/{path} or by uri/{uri}, on the storage given or on any: its key, or null.
+		private string FileAt(string storage, string file)
+		{
+			string by = file.StartsWith("path/") ? "path" : file.StartsWith("uri/") ? "uri" : null;
+			string name = Uri.UnescapeDataString(by == null ? file : file.Substring(by.Length + 1));
+			return Documents(storage.Length > 0 ? "storage/" + storage + "/file/" : "storage/", "FileDocument")
+				.Where(f => by == null ? (string)f.Value.Element(Ns + "id") == name || (string)f.Value.Element(Ns + "uri") == name : (string)f.Value.Element(Ns + by) == name)
+				.Select(f => f.Key).FirstOrDefault();
 		}
 
 		private static XElement Rules(IEnumerable<XElement> rules)

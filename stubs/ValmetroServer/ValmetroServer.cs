@@ -20,7 +20,8 @@ namespace Valmetro.StandIn
 		internal static readonly XNamespace Ns = "http://xml.valmetro.com/schema/valmetro";
 
 		// The last path segments that start a job when they are POSTed or PUT.
-		private static readonly HashSet<string> Actions = new HashSet<string> { "transcode", "thumbnail", "export", "import", "raw", "analyze", "render", "conform" };
+		private static readonly HashSet<string> Actions = new HashSet<string> { "transcode", "thumbnail", "export", "import", "raw", "analyze", "render", "conform",
+			"imp", "raw-passkey", "item-metadata", "assetmap" };
 
 		// The paths that stand for a list named after their last segment (metadata-field -> MetadataFieldListDocument).
 		private static readonly string[] Lists = { "item", "collection", "storage", "job", "user", "group", "metadata-field",
@@ -475,7 +476,8 @@ namespace Valmetro.StandIn
 				}
 				if (parts[0].Length > 0)
 				{
-					segments.Add(Uri.UnescapeDataString(parts[0]));
+					// An escaped slash stays in its segment, escaped (a URI given as one segment).
+					segments.Add(Uri.UnescapeDataString(parts[0]).Replace("/", "%2F"));
 				}
 			}
 			Segments = segments.Count > 0 ? segments.ToArray() : new[] { "" };

@@ -31,11 +31,17 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(news.id, renamed.id);
 				Assert.Equal("Headlines", renamed.name);
 				Assert.Equal(2, renamed.item.Length);
+				Assert.Equal("Headlines", api.Collection.Id(news.id).Order.Reorder.CallXml(new CollectionReorderType()).name);
 
 				api.Collection.Id(sport.id).DeleteCollection.CallVoid();
 				var e = Assert.Throws<NotFoundException>(() => api.Collection.Id(sport.id).GetCollectionContents.CallXml());
 				Assert.Equal(sport.id, e.Id);
 				Assert.Equal("Headlines", api.Collection.GetCollections.CallXml().collection.Single().name);
+
+				string project = api.Collection.Project.CreateProject.CallXml(new ProjectType()).uri.Single();
+				Assert.Equal(project, api.Collection.Id(project).GetCollectionContents.CallXml().id);
+				Assert.Single(api.Collection.Id(project).Version.CreateProjectVersion.CallXml(new ProjectVersionType()).uri);
+				Assert.Throws<NotFoundException>(() => api.Collection.Id("VX-404").Version.CreateProjectVersion.CallXml(new ProjectVersionType()));
 
 				string library = api.Library.CreateLibrary.CallXml(new ItemListType { item = new[] { first, second } }).uri.Single();
 				Assert.Equal(new[] { library }, api.Library.GetLibraries.CallXml().uri);

@@ -36,6 +36,8 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(new[] { "1", "2" }, ids.uri);
 				TaskDefinitionListType stored = api.TaskDefinition.GetTaskDefinitions.CallXml();
 				Assert.Equal(new[] { "probe", "transcode" }, stored.taskDefinition.OrderBy(d => d.id).Select(d => d.description));
+				Assert.Equal(0, api.TaskDefinition.JobtypeType("INGEST").CreateCustomJobType.CallXml().hits);
+				Assert.Contains("INGEST", api.Jobtype.GetJobTypes.CallXml().uri);
 
 				api.TaskGroup.Name("fast").UpdateGroup.CallXml(new TaskGroupType { name = "fast" });
 				api.TaskGroup.Name("slow").UpdateGroup.CallXml(new TaskGroupType { name = "slow" });

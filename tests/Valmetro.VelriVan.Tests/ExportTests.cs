@@ -31,6 +31,14 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(new[] { itemExport.id, collectionExport.id }, transfers.transfer.Select(t => t.id).OrderBy(i => i));
 				var e = Assert.Throws<NotFoundException>(() => api.Item.Id(second.id).Export.StartExport.LocationName("tape").CallXml());
 				Assert.Equal("tape", e.Id);
+
+				var request = new ExportRequestType();
+				Assert.NotNull(api.Item.Id(first.id).NleExport.PerformExport.CallXml(request));
+				Assert.NotNull(api.Item.Id(first.id).Sequence.Export.PerformExport.CallXml(request));
+				Assert.NotNull(api.Sequence.Export.PerformExport.CallXml(request));
+				Assert.NotNull(api.Collection.Id(collection.id).VersionExport.PerformExport.CallXml(request));
+				Assert.Throws<NotFoundException>(() => api.Item.Id("VX-404").NleExport.PerformExport.CallXml(request));
+				Assert.Equal(transfers.hits, api.Transfer.GetAllTransfers.CallXml().hits);
 			}
 		}
 	}

@@ -28,6 +28,14 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal("42", Value(got, "duration"));
 				Assert.Equal("Second", Value(api.Item.Id(second.id).Metadata.GetMetadata.CallXml(), "title"));
 				Assert.Throws<NotFoundException>(() => api.Item.Id("VX-404").Metadata.GetMetadata.CallXml());
+				Assert.Equal("42", api.Item.Id(first.id).Metadata.EntryUuid("u1").UpdateEntryByUuid.CallXml(new MetadataEntryType()).field.Single(f => f.key == "duration").value);
+
+				var locks = api.Item.Id(first.id).MetadataLock;
+				MetadataLockType titleLock = locks.CreateLockXML.Field("title").CallXml();
+				MetadataLockType durationLock = locks.CreateLockXML.Field("duration").Timeout(60).CallXml();
+				Assert.Equal(2, locks.GetLocksXML.CallXml().hits);
+				locks.Lockid(titleLock.id).DeleteLock.CallVoid();
+				Assert.Equal(durationLock.id, locks.GetLocksXML.CallXml().metadataLock.Single().id);
 
 				api.MetadataField.Name("title").PutMetadataField.CallXml(new MetadataFieldType { name = "title", type = "string" });
 				api.MetadataField.Name("duration").PutMetadataField.CallXml(new MetadataFieldType { name = "duration", type = "integer" });

@@ -25,6 +25,15 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(train.id, found.item.Single().id);
 				Assert.Equal(sunrise.id, api.Item.Search.CallXml(ByTitle("Sunrise over the bay")).item.Single().id);
 				Assert.Equal(0, api.Search.DoSearch.CallXml(ByTitle("Nowhere")).hits);
+				CollectionType reel = api.Collection.CreateCollection.CallXml(new CollectionType { name = "Reel" });
+				api.Collection.Id(reel.id).Id(train.id).PutCollectionContent.Type("item").CallVoid();
+				Assert.Equal(train.id, api.Collection.Id(reel.id).Item.Search.CallXml(ByTitle("Night train")).item.Single().id);
+				Assert.Equal(0, api.Collection.Id(reel.id).Item.Search.CallXml(ByTitle("Sunrise over the bay")).hits);
+
+				api.MetadataField.FieldGroup.GroupName("clip").CreateGroup.CallVoid();
+				api.MetadataField.FieldGroup.GroupName("news").CreateGroup.CallVoid();
+				var byName = new ItemSearchType { field = new[] { new KeyValuePairType { key = "name", value = "news" } } };
+				Assert.Equal("news", api.MetadataField.FieldGroup.SearchGroups.CallXml(byName).group.Single().name);
 
 				Assert.Equal(new[] { sunrise.id, train.id }, api.Search.Browse.CallXml().item.Select(i => i.id));
 				api.Item.Search.Save(true).CallXml(ByTitle("Night train"));

@@ -35,13 +35,18 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(2, files.hits);
 				Assert.Equal(new[] { a.id, b.id }.OrderBy(i => i), files.file.Select(f => f.id).OrderBy(i => i));
 				Assert.Equal(new[] { "one.mxf", "two.mxf" }, files.file.Select(f => f.path).OrderBy(p => p));
-				api.Storage.Id(second.id).File.CreateFile.CallXml(new FileType { path = "three.mxf" });
+				FileType third = api.Storage.Id(second.id).File.CreateFileFromPath.Path("three.mxf").Uri("file:///media/three.mxf").CallXml();
 				Assert.Equal(3, api.Storage.File.GetXml.CallXml().hits);
+				Assert.Equal("four.mxf", api.Storage.File.UriUri(System.Uri.EscapeDataString("file:///media/three.mxf")).Path.PostNewPath.Path("four.mxf").CallXml().path);
+				Assert.Equal("four.mxf", api.Storage.File.Id(third.id).GetXml.CallXml().path);
 
 				var bytes = Encoding.UTF8.GetBytes("raw bytes");
 				FileType uploaded = storage.File.Data.UploadRawFile.Path("a.txt").CallXml(bytes);
 				Assert.Equal("a.txt", uploaded.path);
 				Assert.Equal(bytes, storage.File.Id(uploaded.id).Data.GetFileData.CallBinary());
+				var into = Encoding.UTF8.GetBytes("into one.mxf");
+				Assert.Equal(a.id, storage.File.PathPath("one.mxf").Data.UploadRawFile.CallXml(into).id);
+				Assert.Equal(into, storage.File.Id(a.id).Data.GetFileData.CallBinary());
 			}
 		}
 	}

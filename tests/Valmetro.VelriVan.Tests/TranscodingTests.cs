@@ -30,6 +30,17 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal("0", api.Item.Id(second.id).Shape.GetShapes.CallXml().hits);
 				var e = Assert.Throws<NotFoundException>(() => api.Item.Id(second.id).Transcode.StartTranscode.Tag("tape").CallXml());
 				Assert.Equal("tape", e.Id);
+
+				api.Item.Id(second.id).Transcode.StartTranscode.Tag("proxy").CallXml();
+				string source = api.Item.Id(first.id).Shape.GetShapes.CallXml().uri.Single(), target = api.Item.Id(second.id).Shape.GetShapes.CallXml().uri.Single();
+				var components = api.Item.Id(first.id).Shape.ShapeId(source).Component;
+				ComponentType component = components.Placeholder.CreateComponent.Type("video").Index(0).CallXml();
+				Assert.Equal(component.id, components.GetComponentsXml.CallXml().component.Single().id);
+				Assert.Equal(target, components.ComponentId(component.id).CopyItemItemIdShapeShapeId(second.id, target).CopyComponent.CallXml().id);
+				components.ComponentId(component.id).MoveItemItemIdShapeShapeId(second.id, target).MoveComponent.CallXml();
+				Assert.Equal(0, components.GetComponentsXml.CallXml().hits);
+				Assert.Contains(component.id, api.Item.Id(second.id).Shape.ShapeId(target).Component.GetComponentsXml.CallXml().component.Select(c => c.id));
+				Assert.Equal(source, api.Item.Id(first.id).Shape.ShapeId(source).Version.CopyEssenceVersion.CallXml().id);
 			}
 		}
 	}

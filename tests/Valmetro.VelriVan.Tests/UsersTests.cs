@@ -27,6 +27,8 @@ namespace Valmetro.VelriVan.Tests
 				UserListType members = editors.Users.GetUsers.CallXml();
 				Assert.Equal(2, members.hits);
 				Assert.Equal(new[] { "Alice A", "Bob B" }, members.user.Select(u => u.realName).OrderBy(u => u));
+				Assert.Equal(new[] { "alice", "bob" }, api.User.SearchUsers.CallXml(new SimpleSearchType()).user.Select(u => u.userName).OrderBy(u => u));
+				Assert.Equal("editors", api.Group.SearchGroups.CallXml(new SimpleSearchType()).group.Single().groupName);
 
 				GroupListType groups = api.User.name("alice").Groups.GetGroups.CallXml();
 				Assert.Equal("editors", groups.group.Single().groupName);

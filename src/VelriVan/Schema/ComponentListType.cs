@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("ComponentListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class ComponentListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private ComponentType[] componentField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("component")]
+        public ComponentType[] component {
+            get {
+                return this.componentField;
+            }
+            set {
+                this.componentField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,40 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("MetadataLockListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class MetadataLockListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        private MetadataLockType[] metadataLockField;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("metadataLock")]
+        public MetadataLockType[] metadataLock {
+            get {
+                return this.metadataLockField;
+            }
+            set {
+                this.metadataLockField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,16 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("MetadataLockDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class MetadataLockType {
+        
+        private string idField;
+        
+        public string id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
     }
 }
