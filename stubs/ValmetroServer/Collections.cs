@@ -81,13 +81,5 @@ namespace Valmetro.StandIn
 			});
 			Route("GET", "library", (call, match) => Xml(UriList(call.Path)));
 		}
-
-		// A new document of the given root with a new id, kept below a path; its id.
-		internal string Create(string path, string root)
-		{
-			string id = NewId();
-			Put(path + "/" + id, Element(root, Element("id", id)));
-			return id;
-		}
 	}
 }

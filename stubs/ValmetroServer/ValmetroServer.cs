@@ -334,6 +334,14 @@ namespace Valmetro.StandIn
 			return "VX-" + (++next);
 		}
 
+		// A new document of the given root with a new id, kept below a path; its id.
+		internal string Create(string path, string root)
+		{
+			string id = NewId();
+			Put(path + "/" + id, Element(root, Element("id", id)));
+			return id;
+		}
+
 		// A job that an action started: its type, FINISHED, and the query parameters as its data.
 		internal XElement RecordJob(string type, Call call)
 		{
