@@ -39,10 +39,7 @@ namespace Valmetro.StandIn
 				{
 					return NotFound(storage);
 				}
-				string id = NewId();
-				var file = Element("FileDocument", Element("id", id), Element("path", call.Param("path") ?? id), call.Param("uri") == null ? null : Element("uri", call.Param("uri")));
-				Put(storage + "/file/" + id, file);
-				return Xml(file);
+				return Xml(NewFile(storage, call));
 			});
 			// Bytes uploaded into a stored file, or its new path: the file. An asset map imported from one: a job, as the actions record it.
 			Route("POST", "storage(?:/(?<id>[^/]+))?/file/(?<file>path/[^/]+|uri/[^/]+|[^/]+)/(?<what>data|path|import/assetmap)", (call, match) =>
@@ -75,13 +72,19 @@ namespace Valmetro.StandIn
 			// A raw upload: a new file at the given path, its bytes kept below it as its data.
 			Route("POST", "storage/(?<id>[^/]+)/file/data", (call, match) =>
 			{
-				string id = NewId();
-				string path = "storage/" + match.Groups["id"].Value + "/file/" + id;
-				var file = Element("FileDocument", Element("id", id), Element("path", call.Param("path") ?? id));
-				Put(path, file);
-				Put(path + "/data", call.Body);
+				var file = NewFile("storage/" + match.Groups["id"].Value, call);
+				Put("storage/" + match.Groups["id"].Value + "/file/" + file.Element(Ns + "id").Value + "/data", call.Body);
 				return Xml(file);
 			});
+		}
+
+		// A new file kept below a storage path, with the path asked (else its id) and the URI asked, if any.
+		private XElement NewFile(string storage, Call call)
+		{
+			string id = NewId();
+			var file = Element("FileDocument", Element("id", id), Element("path", call.Param("path") ?? id), call.Param("uri") == null ? null : Element("uri", call.Param("uri")));
+			Put(storage + "/file/" + id, file);
+			return file;
 		}
 
 		// The stored file that a request names, by id or URI, by path/{path} or by uri/{uri}, on the storage given or on any: its key, or null.

@@ -8,9 +8,8 @@ namespace Valmetro.StandIn
 	{
 		private void AddUsersRules()
 		{
-			// A user or group search: a SimpleSearchDocument has no field, so all the stored users or groups.
-			Route("PUT", "user", (call, match) => Xml(List("User", Children("user").Select(c => c.Value).Where(u => u.Name == Ns + "UserDocument"))));
-			Route("PUT", "group", (call, match) => Xml(List("Group", Children("group").Select(c => c.Value).Where(g => g.Name == Ns + "GroupDocument"))));
+			// A user or group search: a SimpleSearchDocument has no field, so the list of all the users or groups.
+			Route("PUT", "(?:user|group)", (call, match) => Get(call.Path));
 			// The members of a group: the users PUT below group/{name}/user/.
 			Route("GET", "group/(?<group>[^/]+)/users", (call, match) =>
 			{

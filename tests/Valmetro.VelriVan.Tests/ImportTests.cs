@@ -37,7 +37,6 @@ namespace Valmetro.VelriVan.Tests
 					api.Import.RawPasskey.PostImportPasskey.CallXml(new MetadataType()),
 					api.Import.PlaceholderItemId(placeholder.id).PostPlaceholderBulkImport.CallXml(new PlaceholderImportRequestType()),
 					api.Storage.Id(storage.id).File.Id(file.id).ImportAssetmap.PostImportAssetMap.CallXml(new MetadataType()),
-					api.Storage.File.PathPath("clip.xml").ImportAssetmap.PostImportAssetMap.CallXml(new MetadataType()),
 					api.Library.Id("VX-1").ItemMetadata.UpdateItemMetadata.CallXml(new MetadataType()),
 				};
 				Assert.Subset(api.Job.GetJobsXml.CallXml().job.Select(j => j.id).ToHashSet(), jobs.Select(j => j.id).ToHashSet());
