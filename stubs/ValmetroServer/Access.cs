@@ -11,20 +11,22 @@ namespace Valmetro.StandIn
 
 		private void AddAccessRules()
 		{
-			// The merged access of a user to an item: the highest permission of the entries that name the user or its groups.
-			Route("GET", "item/(?<id>[^/]+)/merged-access", (call, match) =>
+			// The access entries of a stored item, collection or library.
+			ListBelow("(?:item|collection|library)/[^/]+", "access", "AccessControl");
+			// The merged access of a user to an item, collection or library: the highest permission of the entries that name the user or its groups.
+			Route("GET", "(?<type>item|collection|library)/(?<id>[^/]+)/merged-access", (call, match) =>
 			{
-				string item = "item/" + match.Groups["id"].Value;
-				if (Stored(item) == null)
+				string owner = match.Groups["type"].Value + "/" + match.Groups["id"].Value;
+				if (Stored(owner) == null)
 				{
-					return NotFound(item);
+					return NotFound(owner);
 				}
 				string user = call.Param("username") ?? Admin;
 				var groups = GroupsOf(user);
-				int permission = Children(item + "/access").Select(c => c.Value)
+				int permission = Children(owner + "/access").Select(c => c.Value)
 					.Where(a => (string)a.Element(Ns + "user") == user || groups.Contains((string)a.Element(Ns + "group")))
 					.Select(a => Array.IndexOf(Permissions, (string)a.Element(Ns + "permission"))).DefaultIfEmpty(0).Max();
-				return Xml(Element("AccessControlMergedDocument", Element("user", user), Element("item", match.Groups["id"].Value),
+				return Xml(Element("AccessControlMergedDocument", Element("user", user), Element(match.Groups["type"].Value, match.Groups["id"].Value),
 					Element("permission", Permissions[permission])));
 			});
 		}

@@ -56,6 +56,13 @@ namespace Valmetro.StandIn
 				}
 				return Empty();
 			});
+			// The collections that hold a stored item.
+			Route("GET", "item/(?<id>[^/]+)/collections", (call, match) =>
+			{
+				string id = match.Groups["id"].Value;
+				return Stored("item/" + id) == null ? NotFound("item/" + id)
+					: Xml(Uris(Children("collection").Where(c => c.Value.Elements(Ns + "item").Any(i => (string)i.Element(Ns + "id") == id)).Select(c => c.Key)));
+			});
 			// A reorder answers the stored collection.
 			Route("POST", "collection/(?<id>[^/]+)/order", (call, match) =>
 			{

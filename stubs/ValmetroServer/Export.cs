@@ -20,16 +20,20 @@ namespace Valmetro.StandIn
 				return Xml(job);
 			});
 			// An NLE or sequence export of a stored item, of a sequence sent or of a collection's version: what it exports, and no job.
-			Route("POST", "(?:(?<type>item)/(?<id>[^/]+)/(?:nle-export|sequence/export)|sequence/export|(?<type>collection)/(?<id>[^/]+)/version/export)", (call, match) =>
+			// Its GET form sends no document.
+			foreach (var method in new[] { "GET", "POST" })
 			{
-				string source = match.Groups["type"].Value + "/" + match.Groups["id"].Value;
-				if (match.Groups["type"].Success && Stored(source) == null)
+				Route(method, "(?:(?<type>item)/(?<id>[^/]+)/(?:nle-export|sequence/export)|sequence/export|(?<type>collection)/(?<id>[^/]+)/version/export)", (call, match) =>
 				{
-					return NotFound(source);
-				}
-				return Xml(Element("ExportResponseDocument", match.Groups["type"].Success ? Element(match.Groups["type"].Value, Element("id", match.Groups["id"].Value)) : null,
-					call.Document().Elements()));
-			});
+					string source = match.Groups["type"].Value + "/" + match.Groups["id"].Value;
+					if (match.Groups["type"].Success && Stored(source) == null)
+					{
+						return NotFound(source);
+					}
+					return Xml(Element("ExportResponseDocument", match.Groups["type"].Success ? Element(match.Groups["type"].Value, Element("id", match.Groups["id"].Value)) : null,
+						call.Body.Length > 0 ? call.Document().Elements() : null));
+				});
+			}
 		}
 	}
 }

@@ -36,6 +36,9 @@ namespace Valmetro.StandIn
 				}
 				return Xml(MetadataList(item));
 			});
+			// A collection's metadata: the MetadataDocument PUT for it, an empty one when none.
+			Route("GET", "collection/(?<id>[^/]+)/metadata", (call, match) =>
+				Stored("collection/" + match.Groups["id"].Value) == null ? NotFound("collection/" + match.Groups["id"].Value) : Xml(Stored(call.Path) ?? Element("MetadataDocument")));
 			// A metadata entry, or a list of them, kept below the metadata of a stored item or collection, which is answered.
 			Route("PUT", "(?<type>item|collection)/(?<id>[^/]+)/metadata/entry(?:/[^/]+)?", (call, match) =>
 			{

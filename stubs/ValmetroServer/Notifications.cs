@@ -18,13 +18,13 @@ namespace Valmetro.StandIn
 				return Xml(Uris(new[] { id }));
 			});
 			Route("GET", "(?:.+/)?notification", (call, match) => Xml(UriList(call.Path)));
-			// The external ids PUT below an item's external-id/.
-			Route("GET", "item/(?<id>[^/]+)/external-id", (call, match) =>
+			// The external ids PUT below the external-id/ of a stored resource: an item, a collection, a notification...
+			Route("GET", "(?<owner>.+)/external-id", (call, match) =>
 			{
-				string item = "item/" + match.Groups["id"].Value;
-				if (Stored(item) == null)
+				string owner = match.Groups["owner"].Value;
+				if (!store.ContainsKey(owner))
 				{
-					return NotFound(item);
+					return NotFound(owner);
 				}
 				var ids = Names(call.Path);
 				return Xml(Element("ExternalIdentifierListDocument", Element("hits", ids.Count), ids.Select(i => Element("externalId", i))));

@@ -1,4 +1,4 @@
-// A stand-in for the Valmetro server: the rules of scripts, cost estimates, samples and the WADL. It runs no script and
+// A stand-in for the Valmetro server: the rules of scripts, cost estimates, samples, graphs and the WADL. It runs no script and
 // has no debugger; its samples are the documents it holds.
 using System.Collections.Generic;
 using System.Linq;
@@ -40,6 +40,40 @@ namespace Valmetro.StandIn
 			{
 				var sample = Sample(match);
 				return sample == null ? NotFound(call.Path) : Text(sample.Value.Key);
+			});
+
+			// The graph of a resource, as dot text in both forms (no image is drawn): an edge from the resource to each entry that the
+			// store holds for it: access entries, metadata fields, components, task definitions; the users, and each user to its groups.
+			Route("GET", "(?<resource>(?<owner>(?:item|collection|library)/[^/]+)/access|(?<owner>(?:item|collection)/[^/]+)/metadata|(?<owner>item/[^/]+/shape/[^/]+)|task-definition/jobtype/(?<type>[^/]+)|user)/graph(?:/dot)?", (call, match) =>
+			{
+				string resource = match.Groups["resource"].Value, owner = match.Groups["owner"].Value;
+				if (owner.Length > 0 && Stored(owner) == null)
+				{
+					return NotFound(owner);
+				}
+				IEnumerable<string[]> edges;
+				if (resource == "user")
+				{
+					edges = Children("user").SelectMany(u => GroupsOf(u.Key).Select(g => new[] { u.Key, g }).Prepend(new[] { "user", u.Key }));
+				}
+				else if (resource.EndsWith("/access"))
+				{
+					edges = Children(resource).Select(a => new[] { resource, (string)a.Value.Element(Ns + "user") ?? (string)a.Value.Element(Ns + "group") });
+				}
+				else if (resource.EndsWith("/metadata"))
+				{
+					var metadata = Stored(owner).Element(Ns + "metadata") ?? Stored(resource) ?? Element("MetadataDocument");
+					edges = metadata.Elements(Ns + "field").Select(f => new[] { resource, (string)f.Element(Ns + "key") });
+				}
+				else if (match.Groups["type"].Success)
+				{
+					edges = Children("task-definition").Where(d => (string)d.Value.Element(Ns + "jobType") == match.Groups["type"].Value).Select(d => new[] { resource, d.Key });
+				}
+				else
+				{
+					edges = Names(resource + "/component").Select(c => new[] { resource, c });
+				}
+				return Text("digraph {\n" + string.Concat(edges.Select(e => "  \"" + e[0] + "\" -> \"" + e[1] + "\";\n")) + "}\n");
 			});
 
 			// The WADL: one resource per route that the stand-in answers, with its methods.

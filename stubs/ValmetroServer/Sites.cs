@@ -30,6 +30,10 @@ namespace Valmetro.StandIn
 			Route("GET", "auto-projection/(?<state>enable|disable)", (call, match) =>
 				Xml(Uris(Children("auto-projection").Select(c => c.Key).Where(n => Exists("auto-projection/" + n + "/disable") == (match.Groups["state"].Value == "disable")))));
 
+			// A site rule PUT is kept in its list as a POST keeps it. The site rules of a stored item, collection, library, user or group.
+			Route("PUT", "(?:.+/)?site-rule", (call, match) => AddBelow(call));
+			ListBelow("(?:item|collection|library|user|group)/[^/]+", "site-rule", "SiteRule");
+
 			// A relation between two stored items, kept under relation/.
 			Route("POST", "item/(?<id>[^/]+)/relation/(?<id2>[^/]+)", (call, match) =>
 			{

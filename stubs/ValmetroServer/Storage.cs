@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Xml.Linq;
 
 namespace Valmetro.StandIn
@@ -19,13 +20,39 @@ namespace Valmetro.StandIn
 			// The storage rules of the shape tags; at the top level, every storage rule stored.
 			Route("GET", "shape-tag/storage-rule", (call, match) => Xml(Rules(Children(call.Path).Select(c => c.Value))));
 			Route("GET", "storage-rule", (call, match) => Xml(Rules(Documents("", "StorageRuleDocument").Select(d => d.Value))));
+			// The storage rules PUT below a stored item, collection, library or shape.
+			Route("GET", "(?<owner>(?:item|collection|library)/[^/]+|item/[^/]+/shape/[^/]+)/storage-rule", (call, match) =>
+				Stored(match.Groups["owner"].Value) == null ? NotFound(match.Groups["owner"].Value) : Xml(Rules(Children(call.Path).Select(c => c.Value))));
 
-			// The files of every storage; one of them, on whichever storage holds it.
+			// The files of every storage; one of them, on whichever storage holds it (else the other rules of the path).
 			Route("GET", "storage/file", (call, match) => Xml(List("File", Documents("storage/", "FileDocument").Select(d => d.Value))));
 			Route("GET", "storage/file/(?<file>[^/]+)", (call, match) =>
 			{
 				string file = FileAt("", match.Groups["file"].Value);
-				return file == null ? NotFound(call.Path) : Xml(Stored(file));
+				return file == null ? null : Xml(Stored(file));
+			});
+			// The files of a storage, or of all, whose bytes have the hash asked, in hex, by the algorithm asked (SHA-1 when none).
+			Route("GET", "storage(?:/(?<id>[^/]+))?/file/byHash", (call, match) =>
+			{
+				if (match.Groups["id"].Success && Stored("storage/" + match.Groups["id"].Value) == null)
+				{
+					return NotFound("storage/" + match.Groups["id"].Value);
+				}
+				var algorithm = new HashAlgorithmName((call.Param("algorithm") ?? "SHA-1").Replace("-", "").ToUpperInvariant());
+				var files = Documents(match.Groups["id"].Success ? "storage/" + match.Groups["id"].Value + "/file/" : "storage/", "FileDocument").Where(f =>
+				{
+					object data;
+					if (!store.TryGetValue(f.Key + "/data", out data) || !(data is byte[]))
+					{
+						return false;
+					}
+					using (var hash = IncrementalHash.CreateHash(algorithm))
+					{
+						hash.AppendData((byte[])data);
+						return string.Equals(Convert.ToHexString(hash.GetHashAndReset()), call.Param("hash"), StringComparison.OrdinalIgnoreCase);
+					}
+				});
+				return Xml(List("File", files.Select(f => f.Value)));
 			});
 			// A file created from the path (or URI) asked, with no document, on a stored storage or on none.
 			Route("POST", "storage(?:/(?<id>[^/]+))?/file", (call, match) =>
@@ -69,11 +96,12 @@ namespace Valmetro.StandIn
 				var field = metadata == null ? null : metadata.Elements(Ns + "field").FirstOrDefault(f => (string)f.Element(Ns + "key") == match.Groups["key"].Value);
 				return field == null ? NotFound(call.Path) : Text((string)field.Element(Ns + "value"));
 			});
-			// A raw upload: a new file at the given path, its bytes kept below it as its data.
-			Route("POST", "storage/(?<id>[^/]+)/file/data", (call, match) =>
+			// A raw upload, on a storage or on none: a new file at the given path, its bytes kept below it as its data.
+			Route("POST", "storage(?:/(?<id>[^/]+))?/file/data", (call, match) =>
 			{
-				var file = NewFile("storage/" + match.Groups["id"].Value, call);
-				Put("storage/" + match.Groups["id"].Value + "/file/" + file.Element(Ns + "id").Value + "/data", call.Body);
+				string storage = match.Groups["id"].Success ? "storage/" + match.Groups["id"].Value : "storage";
+				var file = NewFile(storage, call);
+				Put(storage + "/file/" + file.Element(Ns + "id").Value + "/data", call.Body);
 				return Xml(file);
 			});
 		}

@@ -31,12 +31,31 @@ namespace Valmetro.StandIn
 				}
 				return Xml(List("Group", GroupsOf(match.Groups["user"].Value).Select(g => Stored("group/" + g)).Where(g => g != null)));
 			});
+			// The groups added to a group (group/{name}/group/{child}), the groups that hold it, and all the groups of a user and above them.
+			Route("GET", "(?<owner>group/(?<name>[^/]+))/(?<which>children|parents)|(?<owner>user/(?<name>[^/]+))/(?<which>allgroups)", (call, match) =>
+			{
+				string name = match.Groups["name"].Value;
+				if (Stored(match.Groups["owner"].Value) == null)
+				{
+					return NotFound(match.Groups["owner"].Value);
+				}
+				var groups = match.Groups["which"].Value == "children" ? Names("group/" + name + "/group")
+					: match.Groups["which"].Value == "parents" ? GroupsOf(name, "group") : GroupsOf(name);
+				if (match.Groups["which"].Value == "allgroups")
+				{
+					for (int i = 0; i < groups.Count; i++)
+					{
+						groups.AddRange(GroupsOf(groups[i], "group").Except(groups).ToList());
+					}
+				}
+				return Xml(List("Group", groups.Select(g => Stored("group/" + g)).Where(g => g != null)));
+			});
 		}
 
-		// The names of the groups that a user was added to: the groups that hold group/{name}/user/{user}.
-		internal List<string> GroupsOf(string user)
+		// The names of the groups that a user (or a group) was added to: the groups that hold group/{name}/user/{user} (or group/{name}/group/{group}).
+		internal List<string> GroupsOf(string member, string kind = "user")
 		{
-			return store.Keys.Where(k => k.StartsWith("group/") && k.EndsWith("/user/" + user) && k.Split('/').Length == 4).Select(k => k.Split('/')[1]).ToList();
+			return store.Keys.Where(k => k.StartsWith("group/") && k.EndsWith("/" + kind + "/" + member) && k.Split('/').Length == 4).Select(k => k.Split('/')[1]).ToList();
 		}
 	}
 }

@@ -60,8 +60,8 @@ namespace Valmetro.StandIn
 			AddExportRules();
 			AddMetadataRules();
 			AddSearchRules();
-			AddCollectionRules();
 			AddSiteRules();
+			AddCollectionRules();
 			AddConfigurationRules();
 			AddAccessRules();
 			AddServiceRules();
@@ -185,10 +185,7 @@ namespace Valmetro.StandIn
 					store[call.Path] = call.Value();
 					return Get(call.Path);
 				case "POST":
-					var document = call.Document();
-					string key = Key(document);
-					store[call.Path + "/" + key] = document;
-					return Xml(document);
+					return AddBelow(call);
 				case "DELETE":
 					if (!Exists(call.Path))
 					{
@@ -233,6 +230,21 @@ namespace Valmetro.StandIn
 			}
 			string name = documents[0].Name.LocalName;
 			return Xml(List(name.Substring(0, name.Length - "Document".Length), documents.Where(d => d.Name.LocalName == name)));
+		}
+
+		// POST: the document sent, kept below the path by its key and answered.
+		internal Answer AddBelow(Call call)
+		{
+			var document = call.Document();
+			store[call.Path + "/" + Key(document)] = document;
+			return Xml(document);
+		}
+
+		// A list of the given type below each stored owner that the pattern matches: empty while nothing is stored below it, 404 for an unknown owner.
+		internal void ListBelow(string owners, string list, string type)
+		{
+			Route("GET", "(?<owner>" + owners + ")/" + list, (call, match) =>
+				Stored(match.Groups["owner"].Value) == null ? NotFound(match.Groups["owner"].Value) : Xml(List(type, Children(call.Path).Select(c => c.Value))));
 		}
 
 		// A path that stands for a list of documents of the given type, answered also while nothing is stored below it.

@@ -17,6 +17,7 @@ namespace Valmetro.VelriVan.Tests
 				var api = standIn.Api;
 				var clip = api.Item.Id(api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Clip")).id);
 				var item = clip.Access;
+				Assert.Equal(0, item.GetAccess.CallXml().hits);
 				AccessControlType read = item.PostAccess.CallXml(UserRead);
 				AccessControlType write = item.PostAccess.CallXml(GroupWrite);
 				Assert.NotEqual(read.id, write.id);
@@ -33,7 +34,8 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(read.id, e.Id);
 				Assert.Equal(write.id, item.GetAccess.CallXml().accessControl.Single().id);
 
-				var collection = api.Collection.Id(api.Collection.CreateCollection.CallXml(new CollectionType { name = "Clips" }).id).Access;
+				var clips = api.Collection.Id(api.Collection.CreateCollection.CallXml(new CollectionType { name = "Clips" }).id);
+				var collection = clips.Access;
 				read = collection.PostAccess.CallXml(UserRead);
 				write = collection.PostAccess.CallXml(GroupWrite);
 				Assert.Equal(new[] { "admin", null }, collection.GetAccess.CallXml().accessControl.OrderBy(a => a.permission).Select(a => a.user));
@@ -41,6 +43,8 @@ namespace Valmetro.VelriVan.Tests
 				collection.AccessId(write.id).DeleteAccess.CallVoid();
 				Assert.Throws<NotFoundException>(() => collection.AccessId(write.id).GetAccess.CallXml());
 				Assert.Equal(read.id, collection.GetAccess.CallXml().accessControl.Single().id);
+				Assert.Equal("READ", clips.MergedAccess.GetMergedDocument.Username("admin").CallXml().permission);
+				Assert.Contains("\"admin\"", collection.GraphDot.GetGraphString.CallText());
 			}
 		}
 	}

@@ -26,6 +26,7 @@ namespace Valmetro.VelriVan.Tests
 				api.Collection.Id(news.id).Id(second.id).PutCollectionContent.Type("item").CallVoid();
 				CollectionType contents = api.Collection.Id(news.id).GetCollectionContents.CallXml();
 				Assert.Equal(new[] { first.id, second.id }, contents.item.Select(i => i.id).OrderBy(i => i));
+				Assert.Equal(new[] { news.id }, api.Item.Id(first.id).Collections.GetItemCollections.CallXml().uri);
 
 				CollectionType renamed = api.Collection.Id(news.id).UpdateCollection.CallXml(new CollectionType { name = "Headlines" });
 				Assert.Equal(news.id, renamed.id);

@@ -38,6 +38,8 @@ namespace Valmetro.VelriVan.Tests
 				Assert.NotNull(api.Sequence.Export.PerformExport.CallXml(request));
 				Assert.NotNull(api.Collection.Id(collection.id).VersionExport.PerformExport.CallXml(request));
 				Assert.Throws<NotFoundException>(() => api.Item.Id("VX-404").NleExport.PerformExport.CallXml(request));
+				api.Item.Id(first.id).NleExport.GetEntityInFormat.CallVoid();
+				Assert.Throws<NotFoundException>(() => api.Item.Id("VX-404").NleExport.GetEntityInFormat.CallVoid());
 				Assert.Equal(transfers.hits, api.Transfer.GetAllTransfers.CallXml().hits);
 			}
 		}

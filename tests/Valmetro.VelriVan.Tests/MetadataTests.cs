@@ -29,6 +29,9 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal("Second", Value(api.Item.Id(second.id).Metadata.GetMetadata.CallXml(), "title"));
 				Assert.Throws<NotFoundException>(() => api.Item.Id("VX-404").Metadata.GetMetadata.CallXml());
 				Assert.Equal("42", api.Item.Id(first.id).Metadata.EntryUuid("u1").UpdateEntryByUuid.CallXml(new MetadataEntryType()).field.Single(f => f.key == "duration").value);
+				var news = api.Collection.Id(api.Collection.CreateCollection.CallXml(new CollectionType()).id).Metadata;
+				news.EntryUuid("u2").UpdateEntryByUuid.CallXml(new MetadataEntryType());
+				Assert.Null(news.GetMetadata.CallXml().field);
 
 				var locks = api.Item.Id(first.id).MetadataLock;
 				MetadataLockType titleLock = locks.CreateLockXML.Field("title").CallXml();

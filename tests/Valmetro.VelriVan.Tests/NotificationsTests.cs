@@ -41,6 +41,12 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal("tape-2", ids.GetExternalIdentifiers.CallXml().externalId.Single());
 				api.Item.Id(b.id).ExternalId.ClearExternalIdentifiers.CallVoid();
 				Assert.Equal(0, api.Item.Id(b.id).ExternalId.GetExternalIdentifiers.CallXml().hits);
+
+				var collection = api.Collection.Id(api.Collection.CreateCollection.CallXml(new CollectionType()).id).ExternalId;
+				collection.ExternalId("reel-7").SetExternalId.CallVoid();
+				Assert.Equal("reel-7", collection.GetExternalIdentifiers.CallXml().externalId.Single());
+				Assert.Equal(0, api.Storage.Id(api.Storage.PostStorage.CallXml(new StorageType()).id).ExternalId.GetExternalIdentifiers.CallXml().hits);
+				Assert.Throws<NotFoundException>(() => api.Storage.Id("VX-404").ExternalId.GetExternalIdentifiers.CallXml());
 			}
 		}
 	}

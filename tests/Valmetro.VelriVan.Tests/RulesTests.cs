@@ -20,6 +20,10 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(2, api.StorageRule.GetStorageRules.CallXml().hits);
 				rules.TagName("lowres").DeleteStorageRule.CallVoid();
 				Assert.Equal("VX-2", api.StorageRule.GetStorageRules.CallXml().storageRule.Single().storage.Single());
+				var item = api.Item.Id(api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Clip")).id).StorageRule;
+				Assert.Equal(0, item.GetStorageRules.CallXml().hits);
+				item.TagName("lowres").SetStorageRule.CallVoid(new StorageRuleType { storage = new[] { "VX-3" } });
+				Assert.Equal("VX-3", item.GetStorageRules.CallXml().storageRule.Single().storage.Single());
 
 				api.AutoProjection.Name("dublin-core").AddRule.CallVoid(new AutoProjectionRuleType { name = "dublin-core", projection = "dc" });
 				api.AutoProjection.Name("mods").AddRule.CallVoid(new AutoProjectionRuleType { name = "mods", projection = "mods-v3" });

@@ -24,9 +24,12 @@ namespace Valmetro.VelriVan.Tests
 				SiteRuleListType rules = api.Item.SiteRule.GetSiteRules.CallXml();
 				Assert.Equal(2, rules.hits);
 				Assert.Equal(new[] { "north", "south" }, rules.siteRule.Select(r => r.site).OrderBy(s => s));
+				SiteRuleType put = api.Collection.SiteRule.PutSiteRule.CallXml(new SiteRuleType { site = "east" });
+				Assert.Equal(put.id, api.Collection.SiteRule.GetSiteRules.CallXml().siteRule.Single().id);
 
 				ItemType a = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("A"));
 				ItemType b = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("B"));
+				Assert.Equal(0, api.Item.Id(a.id).SiteRule.GetSiteRules.CallXml().hits);
 				ItemRelationType relation = api.Item.Id(a.id).Relation.Id2(b.id).PostRelation.CallXml();
 				ItemRelationListType relations = api.Item.Id(b.id).Relation.GetRelations.CallXml();
 				Assert.Equal(1, relations.hits);

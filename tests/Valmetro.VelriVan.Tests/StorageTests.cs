@@ -1,4 +1,6 @@
+using System;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Text;
 using Valmetro.XmlSchema;
 using Xunit;
@@ -47,6 +49,15 @@ namespace Valmetro.VelriVan.Tests
 				var into = Encoding.UTF8.GetBytes("into one.mxf");
 				Assert.Equal(a.id, storage.File.PathPath("one.mxf").Data.UploadRawFile.CallXml(into).id);
 				Assert.Equal(into, storage.File.Id(a.id).Data.GetFileData.CallBinary());
+
+				var loose = Encoding.UTF8.GetBytes("on no storage");
+				FileType none = api.Storage.File.Data.UploadRawFile.Path("loose.txt").CallXml(loose);
+				Assert.Equal(loose, api.Storage.File.Id(none.id).Data.GetFileData.CallBinary());
+				Assert.Equal(none.id, api.Storage.File.ByHash.GetByHash.Hash(Convert.ToHexString(SHA1.HashData(loose))).CallXml().file.Single().id);
+				Assert.Equal(uploaded.id, storage.File.ByHash.GetByHash.Algorithm("SHA-256").Hash(Convert.ToHexString(SHA256.HashData(bytes))).CallXml().file.Single().id);
+				Assert.Equal(0, api.Storage.Id(second.id).File.ByHash.GetByHash.Hash(Convert.ToHexString(SHA1.HashData(bytes))).CallXml().hits);
+				string notification = api.Storage.FileNotification.PostNotificationPlain.CallXml(new NotificationType()).uri.Single();
+				Assert.Equal(notification, api.Storage.FileNotification.GetNotificationsXml.CallXml().uri.Single());
 			}
 		}
 	}

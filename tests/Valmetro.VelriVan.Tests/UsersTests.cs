@@ -32,6 +32,13 @@ namespace Valmetro.VelriVan.Tests
 
 				GroupListType groups = api.User.name("alice").Groups.GetGroups.CallXml();
 				Assert.Equal("editors", groups.group.Single().groupName);
+				api.Group.Name("staff").CreateGroupXml.CallVoid(new GroupType { groupName = "staff" });
+				api.Group.Name("everyone").CreateGroupXml.CallVoid(new GroupType { groupName = "everyone" });
+				api.Group.Name("staff").GroupChildGroupname("editors").AddGroupToGroup.CallVoid();
+				api.Group.Name("everyone").GroupChildGroupname("staff").AddGroupToGroup.CallVoid();
+				Assert.Equal("editors", api.Group.Name("staff").Children.GetChildGroups.CallXml().group.Single().groupName);
+				Assert.Equal("staff", api.Group.Name("editors").Parents.GetParentGroups.CallXml().group.Single().groupName);
+				Assert.Equal(new[] { "editors", "staff", "everyone" }, api.User.name("alice").Allgroups.GetAllGroups.CallXml().group.Select(g => g.groupName));
 
 				var e = Assert.Throws<NotFoundException>(() => api.User.name("carol").GetUser.CallXml());
 				Assert.Equal("carol", e.Id);
