@@ -64,8 +64,7 @@ namespace Valmetro.StandIn
 				Put(call.Path + "/" + id, lockDocument);
 				return Xml(lockDocument);
 			});
-			Route("GET", "item/(?<id>[^/]+)/metadata-lock", (call, match) =>
-				Stored("item/" + match.Groups["id"].Value) == null ? NotFound("item/" + match.Groups["id"].Value) : Xml(List("MetadataLock", Children(call.Path).Select(c => c.Value))));
+			ListBelow("item/[^/]+", "metadata-lock", "MetadataLock");
 			// The allowed values of a stored field: the values stored for it.
 			foreach (var method in new[] { "GET", "POST" })
 			{

@@ -35,8 +35,7 @@ namespace Valmetro.StandIn
 				string shape = match.Groups["shape"].Value;
 				return Stored(shape) == null ? NotFound(shape) : Xml(Stored(shape + "/component/" + Create(shape + "/component", "ComponentDocument")));
 			});
-			Route("GET", "(?<shape>item/[^/]+/shape/[^/]+)/component", (call, match) =>
-				Stored(match.Groups["shape"].Value) == null ? NotFound(match.Groups["shape"].Value) : Xml(List("Component", Children(call.Path).Select(c => c.Value))));
+			ListBelow("item/[^/]+/shape/[^/]+", "component", "Component");
 			// A component copied or moved to another shape, as a new component or into the one named: the target shape is answered.
 			Route("POST", "(?<source>item/[^/]+/shape/[^/]+)/component/(?<component>[^/]+)/(?<action>copy|move)/(?<target>item/[^/]+/shape/[^/]+)(?:/component/(?<into>[^/]+))?", (call, match) =>
 			{
