@@ -43,14 +43,12 @@ namespace Valmetro.StandIn
 			Route("PUT", "(?<type>item|collection)/(?<id>[^/]+)/metadata/entry(?:/[^/]+)?", (call, match) =>
 			{
 				string owner = match.Groups["type"].Value + "/" + match.Groups["id"].Value;
-				var stored = Stored(owner);
-				if (stored == null)
+				if (Stored(owner) == null)
 				{
 					return NotFound(owner);
 				}
 				Put(call.Path, call.Document());
-				var metadata = match.Groups["type"].Value == "item" ? stored.Element(Ns + "metadata") : Stored(owner + "/metadata");
-				return Xml(Element("MetadataDocument", metadata == null ? null : metadata.Elements(Ns + "field")));
+				return Xml(Element("MetadataDocument", MetadataFields(owner)));
 			});
 			// A lock of an item's metadata gets a new id and is kept below the item until it is deleted.
 			Route("POST", "item/(?<id>[^/]+)/metadata-lock", (call, match) =>
@@ -108,6 +106,13 @@ namespace Valmetro.StandIn
 				}
 			}
 			return group;
+		}
+
+		// The metadata fields of a stored item (kept in its document) or collection (the MetadataDocument PUT below it).
+		internal IEnumerable<XElement> MetadataFields(string owner)
+		{
+			var metadata = Stored(owner).Element(Ns + "metadata") ?? Stored(owner + "/metadata");
+			return metadata == null ? Enumerable.Empty<XElement>() : metadata.Elements(Ns + "field");
 		}
 
 		private static XElement MetadataList(XElement item)

@@ -62,8 +62,7 @@ namespace Valmetro.StandIn
 				}
 				else if (resource.EndsWith("/metadata"))
 				{
-					var metadata = Stored(owner).Element(Ns + "metadata") ?? Stored(resource) ?? Element("MetadataDocument");
-					edges = metadata.Elements(Ns + "field").Select(f => new[] { resource, (string)f.Element(Ns + "key") });
+					edges = MetadataFields(owner).Select(f => new[] { resource, (string)f.Element(Ns + "key") });
 				}
 				else if (match.Groups["type"].Success)
 				{

@@ -21,18 +21,9 @@ namespace Valmetro.StandIn
 				return Xml(List("User", store.Keys.Where(k => k.StartsWith(group + "/user/"))
 					.Select(k => Stored("user/" + k.Substring(group.Length + 6))).Where(u => u != null)));
 			});
-			// The groups of a user: the groups that hold group/{name}/user/{user}.
-			Route("GET", "user/(?<user>[^/]+)/groups", (call, match) =>
-			{
-				string user = "user/" + match.Groups["user"].Value;
-				if (Stored(user) == null)
-				{
-					return NotFound(user);
-				}
-				return Xml(List("Group", GroupsOf(match.Groups["user"].Value).Select(g => Stored("group/" + g)).Where(g => g != null)));
-			});
-			// The groups added to a group (group/{name}/group/{child}), the groups that hold it, and all the groups of a user and above them.
-			Route("GET", "(?<owner>group/(?<name>[^/]+))/(?<which>children|parents)|(?<owner>user/(?<name>[^/]+))/(?<which>allgroups)", (call, match) =>
+			// The groups added to a group (group/{name}/group/{child}) and the groups that hold it; the groups of a user (that hold
+			// group/{name}/user/{user}), and all of them with every group above them.
+			Route("GET", "(?<owner>group/(?<name>[^/]+))/(?<which>children|parents)|(?<owner>user/(?<name>[^/]+))/(?<which>groups|allgroups)", (call, match) =>
 			{
 				string name = match.Groups["name"].Value;
 				if (Stored(match.Groups["owner"].Value) == null)
