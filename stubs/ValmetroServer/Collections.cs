@@ -1,4 +1,5 @@
 // A stand-in for the Valmetro server: the rules of collections and libraries.
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -56,12 +57,20 @@ namespace Valmetro.StandIn
 				}
 				return Empty();
 			});
-			// The collections that hold a stored item.
-			Route("GET", "item/(?<id>[^/]+)/collections", (call, match) =>
+			// The collections that hold a stored item; those that hold a stored collection, and those above them.
+			Route("GET", "(?<type>item)/(?<id>[^/]+)/collections|(?<type>collection)/(?<id>[^/]+)/ancestor", (call, match) =>
 			{
-				string id = match.Groups["id"].Value;
-				return Stored("item/" + id) == null ? NotFound("item/" + id)
-					: Xml(Uris(Children("collection").Where(c => c.Value.Elements(Ns + "item").Any(i => (string)i.Element(Ns + "id") == id)).Select(c => c.Key)));
+				string type = match.Groups["type"].Value, id = match.Groups["id"].Value;
+				if (Stored(type + "/" + id) == null)
+				{
+					return NotFound(type + "/" + id);
+				}
+				var holders = Holders(type, id);
+				for (int i = 0; type == "collection" && i < holders.Count; i++)
+				{
+					holders.AddRange(Holders(type, holders[i]).Except(holders.Prepend(id)).ToList());
+				}
+				return Xml(Uris(holders));
 			});
 			// A reorder answers the stored collection.
 			Route("POST", "collection/(?<id>[^/]+)/order", (call, match) =>
@@ -87,6 +96,12 @@ namespace Valmetro.StandIn
 				return Xml(Uris(new[] { id }));
 			});
 			Route("GET", "library", (call, match) => Xml(UriList(call.Path)));
+		}
+
+		// The ids of the collections whose document holds the item or collection given.
+		private List<string> Holders(string type, string id)
+		{
+			return Children("collection").Where(c => c.Value.Elements(Ns + type).Any(e => (string)e.Element(Ns + "id") == id)).Select(c => c.Key).ToList();
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace Valmetro.StandIn
 			// Task definitions: each one gets the next number as its id; the answer lists the ids.
 			Route("POST", "task-definition", (call, match) =>
 			{
-				int id = Children("task-definition").Select(c => int.Parse(c.Key)).DefaultIfEmpty(0).Max();
+				int id = Highest("task-definition");
 				var ids = new List<string>();
 				foreach (var definition in call.Document().Elements(Ns + "taskDefinition"))
 				{
@@ -50,6 +50,18 @@ namespace Valmetro.StandIn
 				});
 			}
 
+			// A check of a stored task definition, or of a job type's step: valid when its job type is one the server knows.
+			Route("GET", "task-definition/(?:(?<id>[0-9]+)|jobtype/(?<type>[^/]+)/step/[^/]+)/validate", (call, match) =>
+			{
+				var definition = Stored("task-definition/" + match.Groups["id"].Value);
+				if (match.Groups["id"].Success && definition == null)
+				{
+					return NotFound("task-definition/" + match.Groups["id"].Value);
+				}
+				string type = match.Groups["type"].Success ? match.Groups["type"].Value : (string)definition.Element(Ns + "jobType");
+				return Text(JobTypes().Contains(type) ? "valid" : "unknown job type " + type);
+			});
+
 			// The resource types: those that resources are stored under.
 			Route("GET", "resource", (call, match) =>
 			{
@@ -68,28 +80,22 @@ namespace Valmetro.StandIn
 			Route("GET", "scheduled-request", (call, match) =>
 				Xml(Element("ScheduledRequestListDocument", Element("hits", Children("scheduled-request").Count()))));
 
-			// The requests answered, newest first, of the user and the method asked, at most rows of them.
-			Route("GET", "log", (call, match) =>
+			// The requests answered, newest first, of the user and the method asked, at most rows of them; exported, the same.
+			Route("GET", "log(?:/export)?", (call, match) =>
 			{
 				var entries = log.Where(e => Is(e, "username", call.Param("username")) && Is(e, "method", call.Param("method")))
 					.Take(call.Param("rows") == null ? int.MaxValue : int.Parse(call.Param("rows"))).ToList();
 				return Xml(Element("AuditLogDocument", Element("hits", entries.Count), entries));
 			});
 
-			// The self test: the store and the listener, less the tests named in exclude.
-			Route("GET", "selftest", (call, match) =>
+			// The self test: the store and the listener, less the tests named in exclude; or the one test named.
+			Route("GET", "selftest(?:/(?<name>[^/]+))?", (call, match) =>
 			{
 				var excluded = (call.Param("exclude") ?? "").Split(',');
-				var document = Element("SelfTestDocument");
-				if (!excluded.Contains("store"))
-				{
-					document.Add(Element("test", Element("key", "store"), Element("value", "ok: " + store.Count + " documents")));
-				}
-				if (!excluded.Contains("listener"))
-				{
-					document.Add(Element("test", Element("key", "listener"), Element("value", listener.IsListening ? "ok" : "failed")));
-				}
-				return Xml(document);
+				var tests = new[] { Field("store", "ok: " + store.Count + " documents"), Field("listener", listener.IsListening ? "ok" : "failed") }
+					.Where(t => match.Groups["name"].Success ? (string)t.Element(Ns + "key") == match.Groups["name"].Value : !excluded.Contains((string)t.Element(Ns + "key")))
+					.Select(t => Element("test", t.Nodes())).ToList();
+				return tests.Count == 0 && match.Groups["name"].Success ? NotFound(call.Path) : Xml(Element("SelfTestDocument", tests));
 			});
 		}
 

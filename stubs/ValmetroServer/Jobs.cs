@@ -1,4 +1,5 @@
 // A stand-in for the Valmetro server: the rules of jobs.
+using System.Collections.Generic;
 using System.Linq;
 
 namespace Valmetro.StandIn
@@ -8,7 +9,7 @@ namespace Valmetro.StandIn
 		private void AddJobRules()
 		{
 			// The job types that the actions start, and the custom ones.
-			Route("GET", "jobtype", (call, match) => Xml(Uris(Actions.Select(a => a.ToUpperInvariant()).Concat(Names("task-definition/jobtype")))));
+			Route("GET", "jobtype", (call, match) => Xml(Uris(JobTypes())));
 			// The state of a job, as text.
 			Route("GET", "job/[^/]+", (call, match) =>
 			{
@@ -50,6 +51,12 @@ namespace Valmetro.StandIn
 				}
 				return Xml(Element("JobProblemListDocument", Element("hits", Children(call.Path).Count())));
 			});
+		}
+
+		// The job types that the server knows: those that the actions start, and the custom ones.
+		private IEnumerable<string> JobTypes()
+		{
+			return Actions.Select(a => a.ToUpperInvariant()).Concat(Names("task-definition/jobtype"));
 		}
 	}
 }

@@ -78,15 +78,59 @@ namespace Valmetro.StandIn
 					return Xml(Element("ConstraintValueListDocument", Element("hits", all.Count), all.Select(v => Element("value", v))));
 				});
 			}
+			// The datasets PUT below metadata/dataset, by name; the migrations, each kept under the next number, which is answered.
+			Route("GET", "metadata/dataset", (call, match) => Xml(List("MetadataDataset", Names(call.Path).Select(n => Element("MetadataDatasetDocument", Element("name", n))))));
+			ListAt("metadata/migration", "MetadataSchemaMigration");
+			Route("POST", "metadata/migration", (call, match) =>
+			{
+				string number = (Highest(call.Path) + 1).ToString();
+				Put(call.Path + "/" + number, call.Document());
+				return Text(number);
+			});
+			// A metadata entry PUT by its uuid below any item or collection (else the other rules of the path).
+			Route("GET", "metadata/(?<uuid>[^/]+)", (call, match) =>
+			{
+				var entry = store.FirstOrDefault(e => e.Key.Split('/').Length == 5 && e.Key.EndsWith("/metadata/entry/" + match.Groups["uuid"].Value)).Value as XElement;
+				return entry == null ? null : Xml(entry);
+			});
+			// Bulky metadata of a stored item or shape: values kept below it by key, one at a time or from the fields of a BulkyMetadataDocument.
+			Route("GET", "(?<owner>item/[^/]+(?:/shape/[^/]+)?)/metadata/bulky(?:/(?<key>[^/]+))?", (call, match) =>
+			{
+				object value;
+				if (Stored(match.Groups["owner"].Value) == null)
+				{
+					return NotFound(match.Groups["owner"].Value);
+				}
+				if (!match.Groups["key"].Success)
+				{
+					return Xml(UriList(call.Path));
+				}
+				return store.TryGetValue(call.Path, out value) ? Xml(Element("BulkyMetadataDocument", Field(match.Groups["key"].Value, value))) : NotFound(call.Path);
+			});
+			Route("PUT", "(?<owner>item/[^/]+(?:/shape/[^/]+)?)/metadata/bulky", (call, match) =>
+			{
+				if (Stored(match.Groups["owner"].Value) == null)
+				{
+					return NotFound(match.Groups["owner"].Value);
+				}
+				foreach (var field in call.Document().Elements(Ns + "field"))
+				{
+					Put(call.Path + "/" + (string)field.Element(Ns + "key"), (string)field.Element(Ns + "value"));
+				}
+				return Empty();
+			});
+			// The terse schema: the stored metadata fields, a line each with its name and type.
+			Route("GET", "metadata-field/terse-schema", (call, match) =>
+				Text(string.Join("\n", Children("metadata-field").Select(f => f.Key + ": " + (string)f.Value.Element(Ns + "type")))));
 			// The documents: their names.
 			Route("GET", "document", (call, match) =>
 			{
 				var names = Children(call.Path).Select(c => c.Key).ToList();
 				return Xml(Element("DocumentListDocument", Element("hits", names.Count), names.Select(n => Element("document", n))));
 			});
-			// A field group: its name and the stored fields that were added to it. The groups: each of them so.
+			// A field group: its name and the stored fields that were added to it (else the other rules of the path). The groups: each of them so.
 			Route("GET", "metadata-field/field-group/(?<group>[^/]+)", (call, match) =>
-				Exists(call.Path) ? Xml(FieldGroup(match.Groups["group"].Value, "MetadataFieldGroupDocument")) : NotFound(call.Path));
+				Exists(call.Path) ? Xml(FieldGroup(match.Groups["group"].Value, "MetadataFieldGroupDocument")) : null);
 			Route("GET", "metadata-field/field-group", (call, match) =>
 			{
 				var groups = Names(call.Path).Select(g => FieldGroup(g, "group")).ToList();

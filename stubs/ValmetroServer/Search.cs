@@ -15,17 +15,22 @@ namespace Valmetro.StandIn
 			Route("PUT", "search", (call, match) => Found("SearchResultDocument", "item", Items(), Fields, Saved(call, "item")));
 			Route("PUT", "item", (call, match) => Found("ItemListDocument", "item", Items(), Fields, Saved(call, "item")));
 			Route("PUT", "collection", (call, match) => Found("CollectionListDocument", "collection", Children("collection").Select(c => c.Value), Own, Saved(call, "collection")));
-			// The items of a collection that match the search.
-			Route("PUT", "collection/(?<id>[^/]+)/item", (call, match) =>
+			// The items of a collection that match the search, and that have a field holding the text q, when it is given (GET sends no search).
+			foreach (var method in new[] { "GET", "PUT" })
 			{
-				var collection = Stored("collection/" + match.Groups["id"].Value);
-				if (collection == null)
+				Route(method, "collection/(?<id>[^/]+)/item", (call, match) =>
 				{
-					return NotFound("collection/" + match.Groups["id"].Value);
-				}
-				var items = collection.Elements(Ns + "item").Select(i => Stored("item/" + (string)i.Element(Ns + "id"))).Where(i => i != null);
-				return Found("ItemListDocument", "item", items, Fields, call.Document());
-			});
+					var collection = Stored("collection/" + match.Groups["id"].Value);
+					if (collection == null)
+					{
+						return NotFound("collection/" + match.Groups["id"].Value);
+					}
+					string text = call.Param("q");
+					var items = collection.Elements(Ns + "item").Select(i => Stored("item/" + (string)i.Element(Ns + "id")))
+						.Where(i => i != null && (text == null || Fields(i).Any(f => f.Value.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)));
+					return Found("ItemListDocument", "item", items, Fields, call.Method == "PUT" ? call.Document() : Element("ItemSearchDocument"));
+				});
+			}
 			// The field groups whose own elements (their name) match the search.
 			Route("PUT", "metadata-field/field-group", (call, match) => Found("MetadataFieldResultDocument", "group",
 				Names(call.Path).Select(g => FieldGroup(g, "group")), Own, call.Document()));

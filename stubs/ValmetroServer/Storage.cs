@@ -24,12 +24,35 @@ namespace Valmetro.StandIn
 			Route("GET", "(?<owner>(?:item|collection|library)/[^/]+|item/[^/]+/shape/[^/]+)/storage-rule", (call, match) =>
 				Stored(match.Groups["owner"].Value) == null ? NotFound(match.Groups["owner"].Value) : Xml(Rules(Children(call.Path).Select(c => c.Value))));
 
-			// The files of every storage; one of them, on whichever storage holds it (else the other rules of the path).
+			// The files of every storage; one of them, on the storage given or on whichever holds it (else the other rules of the path).
 			Route("GET", "storage/file", (call, match) => Xml(List("File", Documents("storage/", "FileDocument").Select(d => d.Value))));
-			Route("GET", "storage/file/(?<file>[^/]+)", (call, match) =>
+			Route("GET", "storage(?:/(?<id>[^/]+))?/file/(?<file>path/[^/]+|uri/[^/]+|[^/]+)", (call, match) =>
 			{
-				string file = FileAt("", match.Groups["file"].Value);
+				string file = FileAt(match.Groups["id"].Value, match.Groups["file"].Value);
 				return file == null ? null : Xml(Stored(file));
+			});
+			// The metadata of a file named by its path or URI: that of the file, as it is by the file's id.
+			foreach (var method in new[] { "GET", "PUT", "DELETE" })
+			{
+				Route(method, "storage(?:/(?<id>[^/]+))?/file/(?<file>(?:path|uri)/[^/]+)/(?<metadata>metadata(?:/.+)?)", (call, match) =>
+				{
+					string file = FileAt(match.Groups["id"].Value, match.Groups["file"].Value);
+					if (file == null)
+					{
+						return NotFound("file/" + match.Groups["file"].Value);
+					}
+					call.Path = file + "/" + match.Groups["metadata"].Value;
+					call.Segments = call.Path.Split('/');
+					return Dispatch(call);
+				});
+			}
+			// The importable files of a stored storage; its files, as a document that imports them.
+			ListBelow("storage/[^/]+", "importable", "ImportableFile");
+			Route("GET", "storage/(?<id>[^/]+)/export", (call, match) =>
+			{
+				string storage = "storage/" + match.Groups["id"].Value;
+				return Stored(storage) == null ? NotFound(storage)
+					: Xml(Element("StorageImportDocument", Documents(storage + "/file/", "FileDocument").Select(f => new XElement(Ns + "file", f.Value.Nodes()))));
 			});
 			// The files of a storage, or of all, whose bytes have the hash asked, in hex, by the algorithm asked (SHA-1 when none).
 			Route("GET", "storage(?:/(?<id>[^/]+))?/file/byHash", (call, match) =>

@@ -1,4 +1,5 @@
 // A stand-in for the Valmetro server: the rules of transcoding and shapes.
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 
@@ -55,6 +56,68 @@ namespace Valmetro.StandIn
 				Put(target + "/component/" + id, new XElement(component.Name, Element("id", id), component.Elements().Where(e => e.Name != Ns + "id")));
 				return Xml(Stored(target));
 			});
+			// The essence versions of a stored item: those that its shapes carry (0 when none), each with its shapes.
+			Route("GET", "(?<item>item/[^/]+)/shape/version(?:/(?<version>[^/]+))?", (call, match) =>
+			{
+				string item = match.Groups["item"].Value;
+				if (Stored(item) == null)
+				{
+					return NotFound(item);
+				}
+				var versions = Children(item + "/shape").Select(c => c.Value).GroupBy(s => (string)s.Element(Ns + "essenceVersion") ?? "0")
+					.Select(g => Element("EssenceVersionDocument", Element("version", g.Key), g.Select(s => new XElement(Ns + "shape", s.Nodes())))).ToList();
+				if (!match.Groups["version"].Success)
+				{
+					return Xml(List("EssenceVersion", versions));
+				}
+				var version = versions.FirstOrDefault(v => (string)v.Element(Ns + "version") == match.Groups["version"].Value);
+				return version == null ? NotFound(call.Path) : Xml(version);
+			});
+			// The tags of a stored shape: the one it was made with and those added below it. Removing the one it was made with takes it from the shape.
+			Route("GET", "(?<shape>item/[^/]+/shape/[^/]+)/tag", (call, match) =>
+			{
+				var shape = Stored(match.Groups["shape"].Value);
+				return shape == null ? NotFound(match.Groups["shape"].Value) : Xml(Uris(shape.Elements(Ns + "tag").Select(t => t.Value).Union(Names(call.Path))));
+			});
+			Route("DELETE", "(?<shape>item/[^/]+/shape/[^/]+)/tag/(?<tag>[^/]+)", (call, match) =>
+			{
+				var shape = Stored(match.Groups["shape"].Value);
+				var own = shape == null ? new List<XElement>() : shape.Elements(Ns + "tag").Where(t => t.Value == match.Groups["tag"].Value).ToList();
+				if (own.Count == 0)
+				{
+					return null;
+				}
+				own.Remove();
+				Remove(call.Path);
+				return Empty();
+			});
+			// The external ids of a stored item, the storage name rules of a stored shape and the poster and thumbnail frames of a stored item:
+			// the names kept below them.
+			Route("GET", "(?<owner>item/[^/]+)/id|(?<owner>item/[^/]+/shape/[^/]+)/filename|(?:poster|thumbnail)/[^/]+/(?<item>[^/]+)", (call, match) =>
+			{
+				string owner = match.Groups["owner"].Success ? match.Groups["owner"].Value : "item/" + match.Groups["item"].Value;
+				return Stored(owner) == null ? NotFound(owner) : Xml(UriList(call.Path));
+			});
+			// A shape tag tested on a stored shape: the preset, as it applies to that shape.
+			Route("GET", "(?<tag>shape-tag/[^/]+)/item/(?<item>[^/]+)/shape/(?<shape>[^/]+)", (call, match) =>
+			{
+				string shape = "item/" + match.Groups["item"].Value + "/shape/" + match.Groups["shape"].Value;
+				var tag = Stored(match.Groups["tag"].Value);
+				return tag == null || Stored(shape) == null ? NotFound(tag == null ? match.Groups["tag"].Value : shape) : Xml(tag);
+			});
+			// A sequence kept below a stored item, by its format, answered with the item; the sequences of a stored item.
+			Route("PUT", "(?<item>item/[^/]+)/sequence/[^/]+", (call, match) =>
+			{
+				var item = Stored(match.Groups["item"].Value);
+				if (item == null)
+				{
+					return NotFound(match.Groups["item"].Value);
+				}
+				Put(call.Path, call.Value());
+				return Xml(item);
+			});
+			Route("GET", "(?<item>item/[^/]+)/sequence", (call, match) => Stored(match.Groups["item"].Value) == null ? NotFound(match.Groups["item"].Value)
+				: Xml(List("Sequence", Names(call.Path).Select(f => Element("SequenceDocument", Element("format", f))))));
 			// A new essence version of a stored shape: the shape.
 			Route("POST", "(?<shape>item/[^/]+/shape/[^/]+)/version", (call, match) =>
 				Stored(match.Groups["shape"].Value) == null ? NotFound(match.Groups["shape"].Value) : Xml(Stored(match.Groups["shape"].Value)));

@@ -145,8 +145,9 @@ namespace Valmetro.StandIn
 			{
 				return Error(401, "notAuthorized", Element("message", "Unknown user or wrong password"));
 			}
+			string path = call.Path;
 			var answer = Dispatch(call);
-			log.Insert(0, Element("entry", Field("method", call.Method), Field("path", call.Path), Field("username", user),
+			log.Insert(0, Element("entry", Field("method", call.Method), Field("path", path), Field("username", user),
 				Field("timestamp", DateTime.UtcNow.ToString("o"))));
 			return answer;
 		}
@@ -244,7 +245,7 @@ namespace Valmetro.StandIn
 		internal void ListBelow(string owners, string list, string type)
 		{
 			Route("GET", "(?<owner>" + owners + ")/" + list, (call, match) =>
-				Stored(match.Groups["owner"].Value) == null ? NotFound(match.Groups["owner"].Value) : Xml(List(type, Children(call.Path).Select(c => c.Value))));
+				!store.ContainsKey(match.Groups["owner"].Value) ? NotFound(match.Groups["owner"].Value) : Xml(List(type, Children(call.Path).Select(c => c.Value))));
 		}
 
 		// A path that stands for a list of documents of the given type, answered also while nothing is stored below it.
@@ -344,6 +345,12 @@ namespace Valmetro.StandIn
 		internal string NewId()
 		{
 			return "VX-" + (++next);
+		}
+
+		// The highest number that a document stored below a path is kept under, 0 when there is none.
+		internal int Highest(string path)
+		{
+			return Children(path).Select(c => int.Parse(c.Key)).DefaultIfEmpty(0).Max();
 		}
 
 		// A new document of the given root with a new id, kept below a path; its id.

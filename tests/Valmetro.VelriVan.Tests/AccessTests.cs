@@ -29,6 +29,7 @@ namespace Valmetro.VelriVan.Tests
 				api.Group.Name("editors").UserUsername("admin").AddUserToGroup.CallVoid();
 				Assert.Equal("WRITE", clip.MergedAccess.GetMergedDocument.Username("admin").CallXml().permission);
 				Assert.Equal("NONE", clip.MergedAccess.GetMergedDocument.Username("nobody").CallXml().permission);
+				Assert.Equal("WRITE", clip.MergedAccess.Group.GetMergedGroupDocument.CallXml().group.Single(g => g.key == "editors").value);
 				item.AccessId(read.id).DeleteAccess.CallVoid();
 				var e = Assert.Throws<NotFoundException>(() => item.AccessId(read.id).GetAccess.CallXml());
 				Assert.Equal(read.id, e.Id);
@@ -45,6 +46,14 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(read.id, collection.GetAccess.CallXml().accessControl.Single().id);
 				Assert.Equal("READ", clips.MergedAccess.GetMergedDocument.Username("admin").CallXml().permission);
 				Assert.Contains("\"admin\"", collection.GraphDot.GetGraphString.CallText());
+
+				var title = api.MetadataField.Name("title");
+				title.PutMetadataField.CallXml(new MetadataFieldType { name = "title", type = "string" });
+				Assert.Equal(0, title.Access.GetAccessControlList.CallXml().hits);
+				title.Access.CreateAccessControl.CallXml(new MetadataFieldAccessControlType { group = "editors", permission = "WRITE" });
+				Assert.Equal("WRITE", title.MergedAccess.GetMergedDocument.Username("admin").CallXml().permission);
+				Assert.Equal("WRITE", api.MetadataField.MergedAccess.GetMergedDocument.Username("admin").CallXml().permission);
+				Assert.Equal("NONE", api.MetadataField.FieldGroup.MergedAccess.GetMergedDocument.Username("admin").CallXml().permission);
 			}
 		}
 	}

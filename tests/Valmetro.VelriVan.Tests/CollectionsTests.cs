@@ -27,6 +27,8 @@ namespace Valmetro.VelriVan.Tests
 				CollectionType contents = api.Collection.Id(news.id).GetCollectionContents.CallXml();
 				Assert.Equal(new[] { first.id, second.id }, contents.item.Select(i => i.id).OrderBy(i => i));
 				Assert.Equal(new[] { news.id }, api.Item.Id(first.id).Collections.GetItemCollections.CallXml().uri);
+				Assert.Equal(new[] { first.id, second.id }, api.Collection.Id(news.id).Item.SearchGET.CallXml().item.Select(i => i.id));
+				Assert.Equal(second.id, api.Collection.Id(news.id).Item.SearchGET.Q("second").CallXml().item.Single().id);
 
 				CollectionType renamed = api.Collection.Id(news.id).UpdateCollection.CallXml(new CollectionType { name = "Headlines" });
 				Assert.Equal(news.id, renamed.id);
@@ -34,6 +36,11 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(2, renamed.item.Length);
 				Assert.Equal("Headlines", api.Collection.Id(news.id).Order.Reorder.CallXml(new CollectionReorderType()).name);
 
+				CollectionType archive = api.Collection.CreateCollection.CallXml(new CollectionType { name = "Archive" });
+				api.Collection.Id(sport.id).Id(news.id).PutCollectionContent.Type("collection").CallVoid();
+				api.Collection.Id(archive.id).Id(sport.id).PutCollectionContent.Type("collection").CallVoid();
+				Assert.Equal(new[] { sport.id, archive.id }, api.Collection.Id(news.id).Ancestor.GetAncestors.CallXml().uri);
+				api.Collection.Id(archive.id).DeleteCollection.CallVoid();
 				api.Collection.Id(sport.id).DeleteCollection.CallVoid();
 				var e = Assert.Throws<NotFoundException>(() => api.Collection.Id(sport.id).GetCollectionContents.CallXml());
 				Assert.Equal(sport.id, e.Id);

@@ -38,6 +38,8 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(new[] { "probe", "transcode" }, stored.taskDefinition.OrderBy(d => d.id).Select(d => d.description));
 				Assert.Equal(0, api.TaskDefinition.JobtypeType("INGEST").CreateCustomJobType.CallXml().hits);
 				Assert.Contains("INGEST", api.Jobtype.GetJobTypes.CallXml().uri);
+				Assert.Equal("valid", api.TaskDefinition.Id(1).Validate.ValidateTaskDefinition.CallText());
+				Assert.Equal("unknown job type TAPE", api.TaskDefinition.JobtypeType("TAPE").StepStep(1).Validate.ValidateTaskDefinition.CallText());
 
 				api.TaskGroup.Name("fast").UpdateGroup.CallXml(new TaskGroupType { name = "fast" });
 				api.TaskGroup.Name("slow").UpdateGroup.CallXml(new TaskGroupType { name = "slow" });
@@ -55,6 +57,8 @@ namespace Valmetro.VelriVan.Tests
 				SelfTestType selftest = api.Selftest.Get.Exclude("listener").CallXml();
 				Assert.StartsWith("ok", selftest.test.Single(t => t.key == "store").value);
 				Assert.DoesNotContain(selftest.test, t => t.key == "listener");
+				Assert.Equal("ok", api.Selftest.TestName("listener").RunTest.CallXml().test.Single().value);
+				Assert.Throws<NotFoundException>(() => api.Selftest.TestName("disk").RunTest.CallXml());
 			}
 		}
 	}

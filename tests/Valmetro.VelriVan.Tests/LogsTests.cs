@@ -16,6 +16,7 @@ namespace Valmetro.VelriVan.Tests
 				api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Second"));
 				api.ValmetroLogs.GetLog.User("admin").Starttime("2020-01-01T00:00:00Z").CallVoid();
 				api.ValmetroLogs.GetLogAndMessages.CallVoid();
+				Assert.Equal(2, api.Log.Export.ExportContent.Method("POST").CallXml().hits);
 
 				JobType first = api.ValmetroLogs.Job.StartLogGathering.Comment("disk full").CallXml();
 				JobType second = api.ValmetroLogs.Job.StartLogGathering.User("admin").CallXml();

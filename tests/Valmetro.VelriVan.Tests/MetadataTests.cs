@@ -32,6 +32,22 @@ namespace Valmetro.VelriVan.Tests
 				var news = api.Collection.Id(api.Collection.CreateCollection.CallXml(new CollectionType()).id).Metadata;
 				news.EntryUuid("u2").UpdateEntryByUuid.CallXml(new MetadataEntryType());
 				Assert.Null(news.GetMetadata.CallXml().field);
+				Assert.NotNull(api.Metadata.Uuid("u2").GetMetadataEntry.CallXml());
+				Assert.Throws<NotFoundException>(() => api.Metadata.Uuid("u3").GetMetadataEntry.CallXml());
+
+				var bulky = api.Item.Id(first.id).Metadata.Bulky;
+				Assert.Equal("0", bulky.GetBulkyMetadataKeys.CallXml().hits);
+				bulky.Key("loudness").PutMetadata.CallVoid("-23");
+				bulky.PutBulkyMetadata.CallVoid(new BulkyMetadataType { field = new[] { new KeyValuePairType { key = "peak", value = "-1" } } });
+				Assert.Equal("-23", bulky.Key("loudness").GetMetadata.CallXml().field.Single().value);
+				Assert.Equal(new[] { "loudness", "peak" }, bulky.GetBulkyMetadataKeys.CallXml().uri);
+
+				Assert.Equal(0, api.Metadata.Dataset.GetDocumentInstanceList.CallXml().hits);
+				api.Metadata.Dataset.Name("places").CreateMetadataDataset.CallVoid("<rdf/>");
+				Assert.Equal(1, api.Metadata.Dataset.GetDocumentInstanceList.CallXml().hits);
+				long migration = long.Parse(api.Metadata.Migration.AddMigration.CallText(new MetadataSchemaMigrationType()));
+				Assert.NotNull(api.Metadata.MigrationId(migration).GetMigration.CallXml());
+				Assert.Throws<NotFoundException>(() => api.Metadata.MigrationId(migration + 1).GetMigration.CallXml());
 
 				var locks = api.Item.Id(first.id).MetadataLock;
 				MetadataLockType titleLock = locks.CreateLockXML.Field("title").CallXml();
@@ -46,6 +62,7 @@ namespace Valmetro.VelriVan.Tests
 				MetadataFieldListType fields = api.MetadataField.GetMetadataFields.CallXml();
 				Assert.Equal(2, fields.hits);
 				Assert.Equal(new[] { "duration", "title" }, fields.metadataField.Select(f => f.name).OrderBy(n => n));
+				api.MetadataField.TerseSchema.GetTerseSchema.CallVoid();
 				var e = Assert.Throws<Exception>(() => api.MetadataField.Name("x").PutMetadataField.CallXmlObj(new { nmae = "x" }));
 				Assert.Equal("Could not find field nmae", e.Message);
 

@@ -41,6 +41,13 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(3, api.Storage.File.GetXml.CallXml().hits);
 				Assert.Equal("four.mxf", api.Storage.File.UriUri(System.Uri.EscapeDataString("file:///media/three.mxf")).Path.PostNewPath.Path("four.mxf").CallXml().path);
 				Assert.Equal("four.mxf", api.Storage.File.Id(third.id).GetXml.CallXml().path);
+				var byPath = api.Storage.Id(first.id).File.PathPath("two.mxf");
+				byPath.Metadata.SetMetadata.CallVoid(new SimpleMetadataType { field = new[] { new KeyValuePairType { key = "codec", value = "dnxhd" } } });
+				Assert.Equal("dnxhd", storage.File.Id(b.id).Metadata.GetAllMetadata.CallXml().field.Single().value);
+				Assert.Equal(b.id, byPath.GetXml.CallXml().id);
+				Assert.NotNull(storage.Importable.GetImportableFiles.CallXml());
+				Assert.NotNull(storage.Export.ExportStorage.CallXml());
+				Assert.Throws<NotFoundException>(() => api.Storage.Id("VX-999").Export.ExportStorage.CallXml());
 
 				var bytes = Encoding.UTF8.GetBytes("raw bytes");
 				FileType uploaded = storage.File.Data.UploadRawFile.Path("a.txt").CallXml(bytes);

@@ -41,6 +41,21 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(0, components.GetComponentsXml.CallXml().hits);
 				Assert.Contains(component.id, api.Item.Id(second.id).Shape.ShapeId(target).Component.GetComponentsXml.CallXml().component.Select(c => c.id));
 				Assert.Equal(source, api.Item.Id(first.id).Shape.ShapeId(source).Version.CopyEssenceVersion.CallXml().id);
+
+				var tags = api.Item.Id(first.id).Shape.ShapeId(source).Tag;
+				tags.TagName("mobile").AddTag.CallVoid();
+				tags.TagName("web").RemoveTag.CallVoid();
+				Assert.Equal(new[] { "mobile" }, tags.GetTags.CallXml().uri);
+				Assert.Equal("mp4", api.ShapeTag.TagName("web").ItemItemIdShapeShapeId(first.id, source).TestShapeTag.CallXml().format);
+				Assert.Equal("0", api.Thumbnail.Service("frames").Id(first.id).GetFramesText.CallXml().hits);
+				Assert.NotNull(api.Item.Id(first.id).Shape.VersionVersion("0").GetShapeWithVersion.CallXml());
+				Assert.Throws<NotFoundException>(() => api.Item.Id(first.id).Shape.VersionVersion("1").GetShapeWithVersion.CallXml());
+
+				var sequence = api.Item.Id(first.id).Sequence;
+				Assert.Equal(0, sequence.GetSequencesList.CallXml().hits);
+				Assert.Equal(first.id, sequence.Format("xml").SetSequenceContent.CallXml("<sequence/>").id);
+				sequence.Format("xml").GetSequenceContent.CallVoid();
+				Assert.Equal(1, sequence.GetSequencesList.CallXml().hits);
 			}
 		}
 	}

@@ -40,6 +40,15 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal("staff", api.Group.Name("editors").Parents.GetParentGroups.CallXml().group.Single().groupName);
 				Assert.Equal(new[] { "editors", "staff", "everyone" }, api.User.name("alice").Allgroups.GetAllGroups.CallXml().group.Select(g => g.groupName));
 
+				Assert.Throws<NotFoundException>(() => api.User.name("alice").PasswordSalt.GetSalt.CallBinary());
+				byte[] salt = api.User.name("alice").PasswordSalt.GenerateSalt.CallBinary();
+				Assert.Equal(salt, api.User.name("alice").PasswordSalt.GetSalt.CallBinary());
+				api.Group.Name("admins").CreateGroupXml.CallVoid(new GroupType { groupName = "admins", role = true, roleSpecified = true });
+				api.Group.Name("admins").UserUsername("alice").AddUserToGroup.CallVoid();
+				Assert.Equal("true", api.Group.Name("admins").Role.GetRole.CallText());
+				Assert.Equal("false", api.Group.Name("editors").Role.GetRole.CallText());
+				Assert.Equal("admins", api.User.name("alice").Roles.GetRoles.CallXml().group.Single().groupName);
+
 				var e = Assert.Throws<NotFoundException>(() => api.User.name("carol").GetUser.CallXml());
 				Assert.Equal("carol", e.Id);
 			}

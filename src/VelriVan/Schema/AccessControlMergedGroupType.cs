@@ -10,5 +10,17 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("AccessControlMergedGroupDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class AccessControlMergedGroupType {
+        
+        private KeyValuePairType[] groupField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("group")]
+        public KeyValuePairType[] group {
+            get {
+                return this.groupField;
+            }
+            set {
+                this.groupField = value;
+            }
+        }
     }
 }

@@ -10,5 +10,17 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("BulkyMetadataDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class BulkyMetadataType {
+        
+        private KeyValuePairType[] fieldField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("field")]
+        public KeyValuePairType[] field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+            }
+        }
     }
 }

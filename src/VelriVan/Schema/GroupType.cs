@@ -13,12 +13,35 @@ namespace Valmetro.XmlSchema
         
         private string groupNameField;
         
+        private bool roleField;
+        
+        private bool roleFieldSpecified;
+        
         public string groupName {
             get {
                 return this.groupNameField;
             }
             set {
                 this.groupNameField = value;
+            }
+        }
+        
+        public bool role {
+            get {
+                return this.roleField;
+            }
+            set {
+                this.roleField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool roleSpecified {
+            get {
+                return this.roleFieldSpecified;
+            }
+            set {
+                this.roleFieldSpecified = value;
             }
         }
     }

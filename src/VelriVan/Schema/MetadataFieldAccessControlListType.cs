@@ -10,5 +10,28 @@ namespace Valmetro.XmlSchema
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xml.valmetro.com/schema/valmetro")]
     [System.Xml.Serialization.XmlRootAttribute("MetadataFieldAccessControlListDocument", Namespace="http://xml.valmetro.com/schema/valmetro", IsNullable=false)]
     public class MetadataFieldAccessControlListType {
+        
+        private int hitsField;
+        
+        private bool hitsFieldSpecified;
+        
+        public int hits {
+            get {
+                return this.hitsField;
+            }
+            set {
+                this.hitsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool hitsSpecified {
+            get {
+                return this.hitsFieldSpecified;
+            }
+            set {
+                this.hitsFieldSpecified = value;
+            }
+        }
     }
 }
