@@ -9,13 +9,8 @@ namespace Valmetro.StandIn
 	{
 		private void AddTranscodingRules()
 		{
-			// The shape tags and an item's shapes, as URI lists.
+			// The shape tags, as a URI list.
 			Route("GET", "shape-tag", (call, match) => Xml(UriList(call.Path)));
-			Route("GET", "item/(?<id>[^/]+)/shape", (call, match) =>
-			{
-				string item = "item/" + match.Groups["id"].Value;
-				return Stored(item) == null ? NotFound(item) : Xml(UriList(call.Path));
-			});
 			// A transcode of a stored item to a stored shape tag: a job, and a new shape of the item with that tag.
 			Route("POST", "item/(?<id>[^/]+)/transcode", (call, match) =>
 			{
@@ -91,9 +86,9 @@ namespace Valmetro.StandIn
 				Remove(call.Path);
 				return Empty();
 			});
-			// The external ids of a stored item, the storage name rules of a stored shape and the poster and thumbnail frames of a stored item:
-			// the names kept below them.
-			Route("GET", "(?<owner>item/[^/]+)/id|(?<owner>item/[^/]+/shape/[^/]+)/filename|(?:poster|thumbnail)/[^/]+/(?<item>[^/]+)", (call, match) =>
+			// The shapes and external ids of a stored item, the storage name rules of a stored shape and the poster and thumbnail frames of a
+			// stored item: the names kept below them.
+			Route("GET", "(?<owner>item/[^/]+)/(?:shape|id)|(?<owner>item/[^/]+/shape/[^/]+)/filename|(?:poster|thumbnail)/[^/]+/(?<item>[^/]+)", (call, match) =>
 			{
 				string owner = match.Groups["owner"].Success ? match.Groups["owner"].Value : "item/" + match.Groups["item"].Value;
 				return Stored(owner) == null ? NotFound(owner) : Xml(UriList(call.Path));
