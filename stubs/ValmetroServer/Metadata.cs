@@ -90,7 +90,7 @@ namespace Valmetro.StandIn
 			// A metadata entry PUT by its uuid below any item or collection (else the other rules of the path).
 			Route("GET", "metadata/(?<uuid>[^/]+)", (call, match) =>
 			{
-				var entry = store.FirstOrDefault(e => e.Key.Split('/').Length == 5 && e.Key.EndsWith("/metadata/entry/" + match.Groups["uuid"].Value)).Value as XElement;
+				var entry = Documents("", "MetadataEntryDocument").FirstOrDefault(e => e.Key.EndsWith("/metadata/entry/" + match.Groups["uuid"].Value)).Value;
 				return entry == null ? null : Xml(entry);
 			});
 			// Bulky metadata of a stored item or shape: values kept below it by key, one at a time or from the fields of a BulkyMetadataDocument.
