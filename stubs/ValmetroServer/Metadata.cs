@@ -36,9 +36,11 @@ namespace Valmetro.StandIn
 				}
 				return Xml(MetadataList(item));
 			});
-			// A collection's metadata: the MetadataDocument PUT for it, an empty one when none.
-			Route("GET", "collection/(?<id>[^/]+)/metadata", (call, match) =>
-				Stored("collection/" + match.Groups["id"].Value) == null ? NotFound("collection/" + match.Groups["id"].Value) : Xml(Stored(call.Path) ?? Element("MetadataDocument")));
+			// A collection's metadata: the MetadataDocument PUT for it; that of a storage, a file, a shape or a component: the SimpleMetadataDocument
+			// PUT for it. An empty one when none.
+			Route("GET", "(?<owner>(?<collection>collection/[^/]+)|storage/[^/]+(?:/file/[^/]+)?|item/[^/]+/shape/[^/]+(?:/component/[^/]+)?)/metadata", (call, match) =>
+				Stored(match.Groups["owner"].Value) == null ? NotFound(match.Groups["owner"].Value)
+					: Xml(Stored(call.Path) ?? Element(match.Groups["collection"].Success ? "MetadataDocument" : "SimpleMetadataDocument")));
 			// A metadata entry, or a list of them, kept below the metadata of a stored item or collection, which is answered.
 			Route("PUT", "(?<type>item|collection)/(?<id>[^/]+)/metadata/entry(?:/[^/]+)?", (call, match) =>
 			{

@@ -31,17 +31,22 @@ namespace Valmetro.StandIn
 				string file = FileAt(match.Groups["id"].Value, match.Groups["file"].Value);
 				return file == null ? null : Xml(Stored(file));
 			});
-			// The metadata of a file named by its path or URI: that of the file, as it is by the file's id.
+			// The data and metadata of a file named by its path or URI, or by its id on any storage: those of the file, as they are below its
+			// storage (else the other rules of the path).
 			foreach (var method in new[] { "GET", "PUT", "DELETE" })
 			{
-				Route(method, "storage(?:/(?<id>[^/]+))?/file/(?<file>(?:path|uri)/[^/]+)/(?<metadata>metadata(?:/.+)?)", (call, match) =>
+				Route(method, "storage(?:/(?<id>[^/]+))?/file/(?<file>path/[^/]+|uri/[^/]+|[^/]+)/(?<below>data|metadata(?:/.+)?)", (call, match) =>
 				{
 					string file = FileAt(match.Groups["id"].Value, match.Groups["file"].Value);
 					if (file == null)
 					{
 						return NotFound("file/" + match.Groups["file"].Value);
 					}
-					call.Path = file + "/" + match.Groups["metadata"].Value;
+					if (file + "/" + match.Groups["below"].Value == call.Path)
+					{
+						return null;
+					}
+					call.Path = file + "/" + match.Groups["below"].Value;
 					call.Segments = call.Path.Split('/');
 					return Dispatch(call);
 				});

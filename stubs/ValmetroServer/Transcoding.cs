@@ -32,6 +32,28 @@ namespace Valmetro.StandIn
 				return Stored(shape) == null ? NotFound(shape) : Xml(Stored(shape + "/component/" + Create(shape + "/component", "ComponentDocument")));
 			});
 			ListBelow("item/[^/]+/shape/[^/]+", "component", "Component");
+			// A stored file added to a stored component: the component. The files added to a stored component, or to all the components of a stored shape.
+			Route("PUT", "(?<component>item/[^/]+/shape/[^/]+/component/[^/]+)/file/(?<file>[^/]+)", (call, match) =>
+			{
+				string component = match.Groups["component"].Value;
+				if (Stored(component) == null || FileAt("", match.Groups["file"].Value) == null)
+				{
+					return NotFound(Stored(component) == null ? component : "file/" + match.Groups["file"].Value);
+				}
+				Put(call.Path, call.Value());
+				return Xml(Stored(component));
+			});
+			Route("GET", "(?<shape>item/[^/]+/shape/[^/]+)(?:/file|/component/(?<component>[^/]+))", (call, match) =>
+			{
+				string shape = match.Groups["shape"].Value;
+				string owner = match.Groups["component"].Success ? shape + "/component/" + match.Groups["component"].Value : shape;
+				if (Stored(owner) == null)
+				{
+					return NotFound(owner);
+				}
+				var components = match.Groups["component"].Success ? new List<string> { match.Groups["component"].Value } : Names(shape + "/component");
+				return Xml(List("File", components.SelectMany(c => Names(shape + "/component/" + c + "/file")).Select(f => Stored(FileAt("", f))).Where(f => f != null)));
+			});
 			// A component copied or moved to another shape, as a new component or into the one named: the target shape is answered.
 			Route("POST", "(?<source>item/[^/]+/shape/[^/]+)/component/(?<component>[^/]+)/(?<action>copy|move)/(?<target>item/[^/]+/shape/[^/]+)(?:/component/(?<into>[^/]+))?", (call, match) =>
 			{

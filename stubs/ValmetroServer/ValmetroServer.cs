@@ -376,7 +376,7 @@ namespace Valmetro.StandIn
 
 		internal void Route(string method, string pattern, Func<Call, Match, Answer> handler)
 		{
-			routes.Add(new Route { Method = method, Path = new Regex("^" + pattern + "$"), Handler = handler });
+			routes.Add(new Route { Method = method, Path = new Regex("^(?:" + pattern + ")$"), Handler = handler });
 		}
 
 		internal static XElement Element(string name, params object[] content)

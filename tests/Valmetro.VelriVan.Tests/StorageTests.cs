@@ -27,6 +27,7 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal("VX-999", e.Id);
 
 				var storage = api.Storage.Id(first.id);
+				Assert.Null(storage.Metadata.GetAllMetadata.CallXml().field);
 				storage.Metadata.SetMetadata.CallVoid(new SimpleMetadataType { field = new[] { new KeyValuePairType { key = "site", value = "north" }, new KeyValuePairType { key = "tier", value = "fast" } } });
 				Assert.Equal(new[] { "site", "tier" }, storage.Metadata.GetAllMetadata.CallXml().field.Select(f => f.key));
 				Assert.Equal("fast", storage.Metadata.Keypath("tier").GetMetadataAsText.CallText());
@@ -56,6 +57,10 @@ namespace Valmetro.VelriVan.Tests
 				var into = Encoding.UTF8.GetBytes("into one.mxf");
 				Assert.Equal(a.id, storage.File.PathPath("one.mxf").Data.UploadRawFile.CallXml(into).id);
 				Assert.Equal(into, storage.File.Id(a.id).Data.GetFileData.CallBinary());
+				Assert.Equal(into, api.Storage.File.Id(a.id).Data.GetFileData.CallBinary());
+				Assert.Equal(into, storage.File.PathPath("one.mxf").Data.GetFileData.CallBinary());
+				api.Storage.File.Id(a.id).Metadata.SetMetadata.CallVoid(new SimpleMetadataType { field = new[] { new KeyValuePairType { key = "codec", value = "xdcam" } } });
+				Assert.Equal("xdcam", storage.File.Id(a.id).Metadata.GetAllMetadata.CallXml().field.Single().value);
 
 				var loose = Encoding.UTF8.GetBytes("on no storage");
 				FileType none = api.Storage.File.Data.UploadRawFile.Path("loose.txt").CallXml(loose);
