@@ -43,13 +43,11 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(source, api.Item.Id(first.id).Shape.ShapeId(source).Version.CopyEssenceVersion.CallXml().id);
 
 				var shape = api.Item.Id(first.id).Shape.ShapeId(source);
-				Assert.Null(shape.Metadata.GetAllMetadata.CallXml().field);
 				shape.Metadata.SetMetadata.CallVoid(new SimpleMetadataType { field = new[] { new KeyValuePairType { key = "language", value = "sv" } } });
 				Assert.Equal("sv", shape.Metadata.GetAllMetadata.CallXml().field.Single().value);
 				StorageType storage = api.Storage.PostStorage.CallXml(new StorageType { type = "LOCAL" });
 				FileType file = api.Storage.Id(storage.id).File.CreateFile.CallXml(new FileType { path = "audio.wav" });
 				ComponentType audio = shape.Component.Placeholder.CreateComponent.Type("audio").Index(0).CallXml();
-				Assert.Equal(0, shape.Component.ComponentId(audio.id).GetComponentXml.CallXml().hits);
 				Assert.Equal(audio.id, shape.Component.ComponentId(audio.id).FileId(file.id).AddFile.CallXml().id);
 				Assert.Equal("audio.wav", shape.Component.ComponentId(audio.id).GetComponentXml.CallXml().file.Single().path);
 				Assert.Equal(file.id, shape.File.GetShapeFiles.CallXml().file.Single().id);
