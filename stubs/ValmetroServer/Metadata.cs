@@ -38,7 +38,7 @@ namespace Valmetro.StandIn
 			});
 			// A collection's metadata: the MetadataDocument PUT for it; that of a storage, a file, a shape or a component: the SimpleMetadataDocument
 			// PUT for it. An empty one when none.
-			Route("GET", "(?<owner>(?<collection>collection/[^/]+)|storage/[^/]+(?:/file/[^/]+)?|item/[^/]+/shape/[^/]+(?:/component/[^/]+)?)/metadata", (call, match) =>
+			Route("GET", "(?<owner>(?<collection>collection/[^/]+)|storage(?:/[^/]+)?/file/[^/]+|storage/[^/]+|item/[^/]+/shape/[^/]+(?:/component/[^/]+)?)/metadata", (call, match) =>
 				Stored(match.Groups["owner"].Value) == null ? NotFound(match.Groups["owner"].Value)
 					: Xml(Stored(call.Path) ?? Element(match.Groups["collection"].Success ? "MetadataDocument" : "SimpleMetadataDocument")));
 			// A metadata entry, or a list of them, kept below the metadata of a stored item or collection, which is answered.

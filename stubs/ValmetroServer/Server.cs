@@ -80,7 +80,7 @@ namespace Valmetro.StandIn
 			{
 				XNamespace wadl = "http://wadl.dev.java.net/2009/02";
 				var resources = routes.GroupBy(r => r.Path.ToString()).Select(g => new XElement(wadl + "resource",
-					new XAttribute("path", Regex.Replace(g.Key.Substring(1, g.Key.Length - 2), @"\(\?<(\w+)>[^)]*\)", "{$1}")),
+					new XAttribute("path", Regex.Replace(g.Key.Substring(4, g.Key.Length - 6), @"\(\?<(\w+)>[^)]*\)", "{$1}")),
 					g.Select(r => new XElement(wadl + "method", new XAttribute("name", r.Method)))));
 				return Xml(new XElement(wadl + "application", new XElement(wadl + "resources", new XAttribute("base", Url + "/"), resources)));
 			});

@@ -65,6 +65,7 @@ namespace Valmetro.VelriVan.Tests
 				var loose = Encoding.UTF8.GetBytes("on no storage");
 				FileType none = api.Storage.File.Data.UploadRawFile.Path("loose.txt").CallXml(loose);
 				Assert.Equal(loose, api.Storage.File.Id(none.id).Data.GetFileData.CallBinary());
+				Assert.Null(api.Storage.File.Id(none.id).Metadata.GetAllMetadata.CallXml().field);
 				Assert.Equal(none.id, api.Storage.File.ByHash.GetByHash.Hash(Convert.ToHexString(SHA1.HashData(loose))).CallXml().file.Single().id);
 				Assert.Equal(uploaded.id, storage.File.ByHash.GetByHash.Algorithm("SHA-256").Hash(Convert.ToHexString(SHA256.HashData(bytes))).CallXml().file.Single().id);
 				Assert.Equal(0, api.Storage.Id(second.id).File.ByHash.GetByHash.Hash(Convert.ToHexString(SHA1.HashData(bytes))).CallXml().hits);
