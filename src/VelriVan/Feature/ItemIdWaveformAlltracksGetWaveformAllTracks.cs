@@ -94,11 +94,11 @@ namespace Valmetro.VelriVan
         }
         public ItemIdWaveformAlltracksGetWaveformAllTracks Min(double min)
         {
-            return new ItemIdWaveformAlltracksGetWaveformAllTracks(new RequestQueryParameter(requestBase, "min", min.ToString()));
+            return new ItemIdWaveformAlltracksGetWaveformAllTracks(new RequestQueryParameter(requestBase, "min", min.ToString(System.Globalization.CultureInfo.InvariantCulture)));
         }
         public ItemIdWaveformAlltracksGetWaveformAllTracks Max(double max)
         {
-            return new ItemIdWaveformAlltracksGetWaveformAllTracks(new RequestQueryParameter(requestBase, "max", max.ToString()));
+            return new ItemIdWaveformAlltracksGetWaveformAllTracks(new RequestQueryParameter(requestBase, "max", max.ToString(System.Globalization.CultureInfo.InvariantCulture)));
         }
         public void CallVoid()
         {
