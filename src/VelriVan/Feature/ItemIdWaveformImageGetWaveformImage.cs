@@ -94,11 +94,11 @@ namespace Valmetro.VelriVan
         }
         public ItemIdWaveformImageGetWaveformImage Min(double min)
         {
-            return new ItemIdWaveformImageGetWaveformImage(new RequestQueryParameter(requestBase, "min", min.ToString()));
+            return new ItemIdWaveformImageGetWaveformImage(new RequestQueryParameter(requestBase, "min", min.ToString(System.Globalization.CultureInfo.InvariantCulture)));
         }
         public ItemIdWaveformImageGetWaveformImage Max(double max)
         {
-            return new ItemIdWaveformImageGetWaveformImage(new RequestQueryParameter(requestBase, "max", max.ToString()));
+            return new ItemIdWaveformImageGetWaveformImage(new RequestQueryParameter(requestBase, "max", max.ToString(System.Globalization.CultureInfo.InvariantCulture)));
         }
         public void CallVoid()
         {
