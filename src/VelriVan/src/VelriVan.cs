@@ -179,10 +179,14 @@ namespace Valmetro.VelriVan
 		}
 
 		public static Object Convert(Type outputType, Object input) {
+			if(input == null) return null;
 			var inputType = input.GetType();
 			if(IsPrimitive(outputType)) {
 				if(!IsPrimitive(input.GetType())) {
 					throw new Exception("Cannot assign " + input + " to primitive field");
+				}
+				if(outputType.IsEnum) {
+					return Enum.Parse(outputType, input.ToString());
 				}
 				return System.Convert.ChangeType(input, outputType);
 			}
@@ -209,21 +213,22 @@ namespace Valmetro.VelriVan
 						foreach(XmlElementAttribute elementAttribute in prop.GetCustomAttributes(typeof(XmlElementAttribute), true))
 						{
 							if(elementAttribute.ElementName == name || elementAttribute.ElementName == altName) {
+								var elementType = elementAttribute.Type ?? (prop.PropertyType.IsArray ? prop.PropertyType.GetElementType() : prop.PropertyType);
 								if(prop.PropertyType.IsArray) {
 									if(inputProperty.PropertyType.IsArray) {
-										var inputValues = (Array)inputProperty.GetValue(input);
-										var outputValues = Array.CreateInstance(elementAttribute.Type, inputValues.Length);
+										var inputValues = (Array)inputProperty.GetValue(input) ?? new Object[0];
+										var outputValues = Array.CreateInstance(elementType, inputValues.Length);
 										prop.SetValue(output, outputValues);
 										for(int i = 0; i < inputValues.Length; i++) {
-											outputValues.SetValue(Convert(elementAttribute.Type, inputValues.GetValue(i)), i);
+											outputValues.SetValue(Convert(elementType, inputValues.GetValue(i)), i);
 										}
 									} else {
-										var outputValues = Array.CreateInstance(elementAttribute.Type, 1);
+										var outputValues = Array.CreateInstance(elementType, 1);
 										prop.SetValue(output, outputValues);
-										outputValues.SetValue(Convert(elementAttribute.Type, inputProperty.GetValue(input)), 0);
+										outputValues.SetValue(Convert(elementType, inputProperty.GetValue(input)), 0);
 									}
 								} else {
-									setValue(output, prop, Convert(elementAttribute.Type, inputProperty.GetValue(input)));
+									setValue(output, prop, Convert(elementType, inputProperty.GetValue(input)));
 								}
 								found = true;
 								break;
@@ -240,7 +245,7 @@ namespace Valmetro.VelriVan
 					if(!outputProperty.PropertyType.IsArray) {
 						throw new Exception("Could not bind an array to non-array " + inputProperty.Name);
 					} else {
-						var valuesIn = (Array)inputProperty.GetValue(input);
+						var valuesIn = (Array)inputProperty.GetValue(input) ?? new Object[0];
 						var valuesOut = Array.CreateInstance(outputProperty.PropertyType.GetElementType(), valuesIn.Length);
 						setValue(output, outputProperty, valuesOut);
 						for(int i = 0; i < valuesIn.Length; i++) {
