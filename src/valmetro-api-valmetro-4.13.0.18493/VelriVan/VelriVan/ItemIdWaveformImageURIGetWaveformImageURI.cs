@@ -45,9 +45,9 @@ namespace Valmetro.VelriVan
         /// Knowing 32 bit ARGB value -> 8 digit HEX string (default 0000FFFF)
         public ItemIdWaveformImageURIGetWaveformImageURI Vgridline2color(string vgridline2color){ return new ItemIdWaveformImageURIGetWaveformImageURI(new RequestQueryParameter(requestBase, "vgridline2color", vgridline2color)); }
         /// Minimum value of waveform (default -0.9)
-        public ItemIdWaveformImageURIGetWaveformImageURI Min(double min){ return new ItemIdWaveformImageURIGetWaveformImageURI(new RequestQueryParameter(requestBase, "min", min.ToString())); }
+        public ItemIdWaveformImageURIGetWaveformImageURI Min(double min){ return new ItemIdWaveformImageURIGetWaveformImageURI(new RequestQueryParameter(requestBase, "min", min.ToString(System.Globalization.CultureInfo.InvariantCulture))); }
         /// Maximum value of waveform (default 0.9)
-        public ItemIdWaveformImageURIGetWaveformImageURI Max(double max){ return new ItemIdWaveformImageURIGetWaveformImageURI(new RequestQueryParameter(requestBase, "max", max.ToString())); }
+        public ItemIdWaveformImageURIGetWaveformImageURI Max(double max){ return new ItemIdWaveformImageURIGetWaveformImageURI(new RequestQueryParameter(requestBase, "max", max.ToString(System.Globalization.CultureInfo.InvariantCulture))); }
         public string CallText()
         {
             return requestBase.CallText(null, false);
