@@ -65,6 +65,7 @@ namespace Valmetro.VelriVan.Tests
 				api.MetadataField.TerseSchema.GetTerseSchema.CallVoid();
 				var e = Assert.Throws<Exception>(() => api.MetadataField.Name("x").PutMetadataField.CallXmlObj(new { nmae = "x" }));
 				Assert.Equal("Could not find field nmae", e.Message);
+				Assert.Equal("x", api.MetadataField.Name("x").PutMetadataField.CallXmlObj(new { name = "x", type = (string)null }).name);
 
 				var group = api.MetadataField.FieldGroup.GroupName("clip");
 				group.CreateGroup.CallVoid();

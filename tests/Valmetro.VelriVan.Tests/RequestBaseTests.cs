@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Net.Http;
@@ -36,6 +37,23 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal("application/xml", server.Accept);
 				Assert.StartsWith("application/xml", server.ContentType);
 				Assert.Equal(XName.Get("ItemSearchDocument", Ns), XDocument.Parse(server.Body).Root.Name);
+			}
+
+			var culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+			CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator = ",";
+			try
+			{
+				using (var server = new RecordingServer(200, "image/png", ""))
+				{
+					new ValmetroResource(server.Url).Item.Id("VX-1").Waveform.Image.GetWaveformImage.Min(-0.5).Max(0.5).CallVoid();
+					server.Dispose();
+					Assert.Equal("/API/item/VX-1/waveform/image?min=-0.5&max=0.5", server.RawUrl);
+				}
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
 			}
 		}
 
