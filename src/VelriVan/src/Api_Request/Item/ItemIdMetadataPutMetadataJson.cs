@@ -44,8 +44,8 @@ namespace Valmetro.VelriVan
 		/** <summary>
 		 * body: MetadataType or Json
 		 */
-		public Valmetro.XmlSchema.MetadataListType CallXml() {
-			return requestBase.CallXml<Valmetro.XmlSchema.MetadataListType>(null, false);
+		public Valmetro.XmlSchema.MetadataListType CallXml(String input) {
+			return new RequestHeaderParameter(requestBase, "Content-Type", "application/json").CallXml<Valmetro.XmlSchema.MetadataListType>(input, false);
 		}
 	}
 }
