@@ -32,14 +32,14 @@ namespace Valmetro.VelriVan
 			this.requestBase = requestBase;
 		}
 		
-		public Valmetro.XmlSchema.URIListType CallXml() {
-			return requestBase.CallXml<Valmetro.XmlSchema.URIListType>(null, false);
+		public Valmetro.XmlSchema.URIListType CallXml(object input) {
+			return requestBase.CallXml<Valmetro.XmlSchema.URIListType>(input, false);
 		}
 		/** <summary>
 		 * Intenting that the caller will consume the content as text/plain using string, String or java.io._ data types.
 		 */
-		public string CallText() {
-			return requestBase.CallText(null, false);
+		public string CallText(object input) {
+			return requestBase.CallText(input, false);
 		}
 	}
 }
