@@ -27,9 +27,9 @@ namespace Valmetro.VelriVan
         /// Zip file containing the exported files
         /// </summary>
         /// <remarks><para><div class="field-name">Ok response code:</div> 200</para></remarks>
-        public void CallVoid()
+        public byte[] CallBinary()
         {
-            requestBase.CallVoid(null, false);
+            return requestBase.CallBinary(null, false);
         }
     }
 }
