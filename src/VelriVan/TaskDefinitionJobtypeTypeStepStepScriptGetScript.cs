@@ -12,9 +12,9 @@ namespace Valmetro.VelriVan
         }
 
         
-        public void CallVoid()
+        public string CallText()
         {
-            requestBase.CallVoid();
+            return requestBase.CallText();
         }
     }
 }
