@@ -29,9 +29,9 @@ namespace Valmetro.VelriVan
         }
 
 
-        public void CallVoid()
+        public string CallText()
         {
-         requestBase.CallVoid(null, false);
+         return requestBase.CallText(null, false);
        }
 
     }
