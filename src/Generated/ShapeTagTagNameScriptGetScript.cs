@@ -10,9 +10,9 @@ namespace Valmetro.VelriVan
         {
             this.requestBase = requestBase;
         }
-        public void CallVoid()
+        public string CallText()
         {
-            requestBase.CallVoid(null, false);
+            return requestBase.CallText(null, false);
         }
     }
 
