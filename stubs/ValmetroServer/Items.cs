@@ -20,6 +20,17 @@ namespace Valmetro.StandIn
 				Put("item/" + id, item);
 				return Xml(item);
 			});
+			// A poster sent for a stored item: kept below it as its next version, whose number is answered.
+			Route("PUT", "(?<item>item/[^/]+)/posterresource", (call, match) =>
+			{
+				if (Stored(match.Groups["item"].Value) == null)
+				{
+					return NotFound(match.Groups["item"].Value);
+				}
+				string version = (Names(call.Path).Count + 1).ToString();
+				Put(call.Path + "/" + version, call.Body);
+				return Xml(Uris(new[] { version }));
+			});
 		}
 	}
 }

@@ -1,6 +1,7 @@
 // A stand-in for the Valmetro server: the rules of metadata.
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.Json;
 using System.Xml.Linq;
 
 namespace Valmetro.StandIn
@@ -15,7 +16,7 @@ namespace Valmetro.StandIn
 				var item = Stored("item/" + match.Groups["id"].Value);
 				return item == null ? NotFound("item/" + match.Groups["id"].Value) : Xml(MetadataList(item));
 			});
-			// Putting metadata sets the fields it carries, by key, and keeps the others.
+			// Putting metadata sets the fields it carries, by key, and keeps the others. In JSON, they are {"field": [{"key": ..., "value": ...}]}.
 			Route("PUT", "item/(?<id>[^/]+)/metadata", (call, match) =>
 			{
 				var item = Stored("item/" + match.Groups["id"].Value);
@@ -28,13 +29,23 @@ namespace Valmetro.StandIn
 					item.Add(Element("metadata"));
 				}
 				var metadata = item.Element(Ns + "metadata");
-				foreach (var field in call.Document().Elements(Ns + "field"))
+				var fields = call.ContentType.StartsWith("application/json") ? JsonDocument.Parse(call.Text).RootElement.GetProperty("field").EnumerateArray()
+					.Select(f => Field(f.GetProperty("key").GetString(), f.GetProperty("value").GetString())).ToList() : call.Document().Elements(Ns + "field");
+				foreach (var field in fields)
 				{
 					string key = (string)field.Element(Ns + "key");
 					metadata.Elements(Ns + "field").Where(f => (string)f.Element(Ns + "key") == key).Remove();
 					metadata.Add(field);
 				}
 				return Xml(MetadataList(item));
+			});
+			// An item's metadata exported as an EBU-TT document: a paragraph for each field, named by its key.
+			Route("GET", "(?<item>item/[^/]+)/metadata/export/ttml", (call, match) =>
+			{
+				XNamespace tt = "http://www.w3.org/ns/ttml";
+				string item = match.Groups["item"].Value;
+				return Stored(item) == null ? NotFound(item) : Text(new XElement(tt + "tt", new XElement(tt + "body", new XElement(tt + "div", MetadataFields(item)
+					.Select(f => new XElement(tt + "p", new XAttribute(XNamespace.Xml + "id", (string)f.Element(Ns + "key")), (string)f.Element(Ns + "value")))))).ToString(SaveOptions.DisableFormatting));
 			});
 			// A collection's metadata: the MetadataDocument PUT for it; that of a storage, a file, a shape or a component: the SimpleMetadataDocument
 			// PUT for it. An empty one when none.
