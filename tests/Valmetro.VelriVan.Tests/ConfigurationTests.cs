@@ -40,6 +40,10 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Contains("INGEST", api.Jobtype.GetJobTypes.CallXml().uri);
 				Assert.Equal("valid", api.TaskDefinition.Id(1).Validate.ValidateTaskDefinition.CallText());
 				Assert.Equal("unknown job type TAPE", api.TaskDefinition.JobtypeType("TAPE").StepStep(1).Validate.ValidateTaskDefinition.CallText());
+				api.TaskDefinition.Id(1).Script.PutScript.CallVoid("job.probe();");
+				Assert.Equal("job.probe();", api.TaskDefinition.Id(1).Script.GetScript.CallText());
+				api.TaskDefinition.JobtypeType("IMPORT").StepStep(1).Script.PutScript.CallVoid("job.step();");
+				Assert.Equal("job.step();", api.TaskDefinition.JobtypeType("IMPORT").StepStep(1).Script.GetScript.CallText());
 
 				api.TaskGroup.Name("fast").UpdateGroup.CallXml(new TaskGroupType { name = "fast" });
 				api.TaskGroup.Name("slow").UpdateGroup.CallXml(new TaskGroupType { name = "slow" });

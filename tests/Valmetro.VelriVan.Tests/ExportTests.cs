@@ -1,3 +1,5 @@
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using Valmetro.XmlSchema;
 using Xunit;
@@ -41,6 +43,11 @@ namespace Valmetro.VelriVan.Tests
 				api.Item.Id(first.id).NleExport.GetEntityInFormat.CallVoid();
 				Assert.Throws<NotFoundException>(() => api.Item.Id("VX-404").NleExport.GetEntityInFormat.CallVoid());
 				Assert.Equal(transfers.hits, api.Transfer.GetAllTransfers.CallXml().hits);
+				api.Collection.Id(collection.id).Id(second.id).PutCollectionContent.Type("item").CallVoid();
+				api.Collection.Id(collection.id).Export.StartExport.LocationName("archive").Tag("weekly").CallXml();
+				var zip = new ZipArchive(new MemoryStream(api.Collection.Id(collection.id).ExportCollection.Tag("weekly").CallBinary()));
+				Assert.Contains("Second", new StreamReader(zip.GetEntry(second.id + ".xml").Open()).ReadToEnd());
+				Assert.Throws<NotFoundException>(() => api.Collection.Id(collection.id).ExportCollection.Tag("daily").CallBinary());
 			}
 		}
 	}

@@ -27,6 +27,8 @@ namespace Valmetro.VelriVan.Tests
 
 				ItemType got = api.Item.Id(second.id).GetItem.CallXml();
 				Assert.Equal("Second", got.metadata.field.Single(f => f.key == "title").value);
+				api.Item.Id(second.id).Timeline.TimelineFormat("xml").PutTimeLine.CallVoid("<timeline/>");
+				Assert.Equal("<timeline/>", api.Item.Id(second.id).Timeline.TimelineFormat("xml").GetTimeline.CallText());
 
 				api.Item.Id(first.id).Delete.CallVoid();
 				var e = Assert.Throws<NotFoundException>(() => api.Item.Id(first.id).GetItem.CallXml());

@@ -27,6 +27,8 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal(2, got.metadata.Single().field.Length);
 				Assert.Equal("42", Value(got, "duration"));
 				Assert.Equal("Second", Value(api.Item.Id(second.id).Metadata.GetMetadata.CallXml(), "title"));
+				Assert.Equal("Json", Value(api.Item.Id(second.id).Metadata.PutMetadataJson.CallXml("{\"field\": [{\"key\": \"title\", \"value\": \"Json\"}]}"), "title"));
+				Assert.Contains(">Json</p>", api.Item.Id(second.id).Metadata.ExportTtml.ExportToEBUTT.CallText());
 				Assert.Throws<NotFoundException>(() => api.Item.Id("VX-404").Metadata.GetMetadata.CallXml());
 				Assert.Equal("42", api.Item.Id(first.id).Metadata.EntryUuid("u1").UpdateEntryByUuid.CallXml(new MetadataEntryType()).field.Single(f => f.key == "duration").value);
 				var news = api.Collection.Id(api.Collection.CreateCollection.CallXml(new CollectionType()).id).Metadata;

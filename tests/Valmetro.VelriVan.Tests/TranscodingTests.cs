@@ -16,6 +16,8 @@ namespace Valmetro.VelriVan.Tests
 				api.ShapeTag.TagName("proxy").CreateShapeTag.CallVoid(new TranscodePresetType { name = "proxy", format = "webm" });
 				Assert.Equal("webm", api.ShapeTag.TagName("proxy").GetShapeTag.CallXml().format);
 				Assert.Equal(new[] { "proxy", "web" }, api.ShapeTag.GetShapeTags.CallXml().uri);
+				api.ShapeTag.TagName("web").Script.SetScript.CallVoid("shape.web();");
+				Assert.Equal("shape.web();", api.ShapeTag.TagName("web").Script.GetScript.CallText());
 
 				ItemType first = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("First"));
 				ItemType second = api.Import.Placeholder.PostPlaceholderItemXml.Container(1).CallXml(ItemsTests.Title("Second"));
@@ -27,6 +29,8 @@ namespace Valmetro.VelriVan.Tests
 				Assert.Equal("160", thumbnail.data.Single(d => d.key == "thumbnailWidth").value);
 
 				Assert.Single(api.Item.Id(first.id).Shape.GetShapes.CallXml().uri);
+				Assert.Equal(new[] { "1" }, api.Item.Id(second.id).Posterresource.PutPosterResource.CallXml(new byte[] { 137, 80, 78, 71 }).uri);
+				Assert.Equal(new[] { "1" }, api.Item.Id(second.id).Posterresource.GetPosterResource.CallXml().uri);
 				Assert.Equal("0", api.Item.Id(second.id).Shape.GetShapes.CallXml().hits);
 				var e = Assert.Throws<NotFoundException>(() => api.Item.Id(second.id).Transcode.StartTranscode.Tag("tape").CallXml());
 				Assert.Equal("tape", e.Id);
