@@ -10,8 +10,8 @@ namespace Valmetro.StandIn
 	{
 		private void AddExportRules()
 		{
-			// An export of a stored item or collection to a stored location: a job, and its transfer under the job's id. A tagged export is kept
-			// below its source by its tag.
+			// An export of a stored item or collection to a stored location: a job, and its transfer under the job's id. A tagged export's job id
+			// is kept below its source by its tag.
 			Route("POST", "(?<type>item|collection)/(?<id>[^/]+)/export", (call, match) =>
 			{
 				string source = match.Groups["type"].Value + "/" + match.Groups["id"].Value;
@@ -25,7 +25,7 @@ namespace Valmetro.StandIn
 				Put("transfer/" + id, Element("TransferDocument", Element("id", id)));
 				if (call.Param("tag") != null)
 				{
-					Put(source + "/export/" + call.Param("tag"), job);
+					Put(source + "/export/" + call.Param("tag"), id);
 				}
 				return Xml(job);
 			});
@@ -38,7 +38,7 @@ namespace Valmetro.StandIn
 				}
 				string source = match.Groups["collection"].Value, export = source + "/export/" + call.Param("tag");
 				var collection = Stored(source);
-				if (collection == null || Stored(export) == null)
+				if (collection == null || !store.ContainsKey(export))
 				{
 					return NotFound(collection == null ? source : export);
 				}

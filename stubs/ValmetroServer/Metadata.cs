@@ -44,8 +44,13 @@ namespace Valmetro.StandIn
 			{
 				XNamespace tt = "http://www.w3.org/ns/ttml";
 				string item = match.Groups["item"].Value;
-				return Stored(item) == null ? NotFound(item) : Text(new XElement(tt + "tt", new XElement(tt + "body", new XElement(tt + "div", MetadataFields(item)
-					.Select(f => new XElement(tt + "p", new XAttribute(XNamespace.Xml + "id", (string)f.Element(Ns + "key")), (string)f.Element(Ns + "value")))))).ToString(SaveOptions.DisableFormatting));
+				if (Stored(item) == null)
+				{
+					return NotFound(item);
+				}
+				var paragraphs = MetadataFields(item).Select(f => new XElement(tt + "p", new XAttribute(XNamespace.Xml + "id", (string)f.Element(Ns + "key")),
+					(string)f.Element(Ns + "value")));
+				return Text(new XElement(tt + "tt", new XElement(tt + "body", new XElement(tt + "div", paragraphs))).ToString(SaveOptions.DisableFormatting));
 			});
 			// A collection's metadata: the MetadataDocument PUT for it; that of a storage, a file, a shape or a component: the SimpleMetadataDocument
 			// PUT for it. An empty one when none.

@@ -108,9 +108,9 @@ namespace Valmetro.StandIn
 				Remove(call.Path);
 				return Empty();
 			});
-			// The shapes, external ids and poster versions of a stored item, the storage name rules of a stored shape and the poster and thumbnail
-			// frames of a stored item: the names kept below them.
-			Route("GET", "(?<owner>item/[^/]+)/(?:shape|id|posterresource)|(?<owner>item/[^/]+/shape/[^/]+)/filename|(?:poster|thumbnail)/[^/]+/(?<item>[^/]+)", (call, match) =>
+			// The shapes and external ids of a stored item, the storage name rules of a stored shape and the poster and thumbnail frames of a
+			// stored item: the names kept below them.
+			Route("GET", "(?<owner>item/[^/]+)/(?:shape|id)|(?<owner>item/[^/]+/shape/[^/]+)/filename|(?:poster|thumbnail)/[^/]+/(?<item>[^/]+)", (call, match) =>
 			{
 				string owner = match.Groups["owner"].Success ? match.Groups["owner"].Value : "item/" + match.Groups["item"].Value;
 				return Stored(owner) == null ? NotFound(owner) : Xml(UriList(call.Path));

@@ -30,7 +30,6 @@ namespace Valmetro.VelriVan.Tests
 
 				Assert.Single(api.Item.Id(first.id).Shape.GetShapes.CallXml().uri);
 				Assert.Equal(new[] { "1" }, api.Item.Id(second.id).Posterresource.PutPosterResource.CallXml(new byte[] { 137, 80, 78, 71 }).uri);
-				Assert.Equal(new[] { "1" }, api.Item.Id(second.id).Posterresource.GetPosterResource.CallXml().uri);
 				Assert.Equal("0", api.Item.Id(second.id).Shape.GetShapes.CallXml().hits);
 				var e = Assert.Throws<NotFoundException>(() => api.Item.Id(second.id).Transcode.StartTranscode.Tag("tape").CallXml());
 				Assert.Equal("tape", e.Id);
